@@ -1,0 +1,10 @@
+#pragma warning disable CS1591
+namespace Microsoft.Vbe.Interop.Forms
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void ImageEvents_BeforeDropOrPasteEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In, MarshalAs(UnmanagedType.Interface)] IDataAutoWrapper Data, [In] float X, [In] float Y, [In, MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] short Shift);
+}

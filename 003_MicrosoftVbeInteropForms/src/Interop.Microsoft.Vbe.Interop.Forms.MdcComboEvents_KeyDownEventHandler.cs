@@ -1,0 +1,7 @@
+namespace Microsoft.Vbe.Interop.Forms
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void MdcComboEvents_KeyDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] short Shift);
+}

@@ -1,0 +1,7 @@
+namespace Microsoft.Vbe.Interop.Forms
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void MdcComboEvents_MouseMoveEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
+}

@@ -1,0 +1,7 @@
+namespace Microsoft.Vbe.Interop.Forms
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void MdcListEvents_ChangeEventHandler();
+}

@@ -1,0 +1,5 @@
+namespace Microsoft.Vbe.Interop.Forms
+{
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public delegate void MdcToggleButtonEvents_ClickEventHandler();
+}

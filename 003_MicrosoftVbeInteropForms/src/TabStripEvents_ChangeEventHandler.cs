@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Vbe.Interop.Forms
+{
+  [ComVisible(false)]
+  public delegate void TabStripEvents_ChangeEventHandler();
+}
