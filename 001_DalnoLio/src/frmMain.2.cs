@@ -14,15 +14,6 @@ namespace DalnoLio
     public partial class frmMain : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Must be exactly "" for the "Data not found." message to appear.
-        /// </summary>
-        string shFlg;
-        /// <summary>
-        /// Selects the sex-specific uric acid and hemoglobin ranges: "Male", "FeMale" or "Female".
-        /// </summary>
-        string strUType;
-
-        /// <summary>
         /// Rebuilds the dgMeterData columns and rows for the chosen type, user, mode and date
         /// range. It converts each value to the unit set in unitMaster and colours it against the
         /// ranges for that type.

@@ -13,9 +13,6 @@ namespace DalnoLio
 {
     public partial class frmMain : Form
     {
-        private string shFlg;
-        private string strUType;
-
 
         #region Function
         private void funPieShow()

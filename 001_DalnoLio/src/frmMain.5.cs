@@ -21,17 +21,6 @@ namespace DalnoLio
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-        #region declaration
-        /// <summary>
-        /// Reset before each command sent to the meter.
-        /// </summary>
-        private ManualResetEvent readNow = new ManualResetEvent(false); 
-        /// <summary>
-        /// Holds the result of the last checksum check.
-        /// </summary>
-        private bool boolRDataFlag = true;
-        #endregion
-
         #region functions
         /// <summary>
         /// Checks the checksum of one record reply. Returns false when the array is shorter than

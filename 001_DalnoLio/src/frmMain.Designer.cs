@@ -20,6 +20,622 @@ namespace DalnoLio
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Title title1 = new System.Windows.Forms.DataVisualization.Charting.Title();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea2 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Title title2 = new System.Windows.Forms.DataVisualization.Charting.Title();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cmbUser = new System.Windows.Forms.ComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cmbMType = new System.Windows.Forms.ComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cmbVType = new System.Windows.Forms.ComboBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.txtDFrom = new System.Windows.Forms.DateTimePicker();
+            this.txtDTo = new System.Windows.Forms.DateTimePicker();
+            this.btnSubmit = new System.Windows.Forms.Button();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.btnList = new System.Windows.Forms.Button();
+            this.btnLine = new System.Windows.Forms.Button();
+            this.btnPie = new System.Windows.Forms.Button();
+            this.btnSync = new System.Windows.Forms.Button();
+            this.pnlList = new System.Windows.Forms.Panel();
+            this.chkList = new System.Windows.Forms.CheckBox();
+            this.dgMeterData = new System.Windows.Forms.DataGridView();
+            this.pnlLChart = new System.Windows.Forms.Panel();
+            this.chMeter = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chPie = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.pnlSync = new System.Windows.Forms.Panel();
+            this.label22 = new System.Windows.Forms.Label();
+            this.pnlSyncStart = new System.Windows.Forms.Panel();
+            this.label27 = new System.Windows.Forms.Label();
+            this.cmbSCategory = new System.Windows.Forms.ComboBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.cmbSType = new System.Windows.Forms.ComboBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.cmbComport = new System.Windows.Forms.ComboBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.cmbNOR = new System.Windows.Forms.ComboBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.cmbSMode = new System.Windows.Forms.ComboBox();
+            this.btnDataSync = new System.Windows.Forms.Button();
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
+            this.lblRecord = new System.Windows.Forms.Label();
+            this.lblDataMessage = new System.Windows.Forms.Label();
+            this.dgSync = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Result1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Cindex = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.btnSSave = new System.Windows.Forms.Button();
+            this.btnHidePanel = new System.Windows.Forms.Button();
+            this.btnHidePanel1 = new System.Windows.Forms.Button();
+            this.pnlNew = new System.Windows.Forms.Panel();
+            this.label4 = new System.Windows.Forms.Label();
+            this.btnOk = new System.Windows.Forms.Button();
+            this.spIO = new System.IO.Ports.SerialPort(this.components);
+            this.connAccess = new System.Data.OleDb.OleDbConnection();
+            this.panel3.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.panel21.SuspendLayout();
+            this.pnlList.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgMeterData)).BeginInit();
+            this.pnlLChart.SuspendLayout();
+            this.pnlSync.SuspendLayout();
+            this.pnlSyncStart.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgSync)).BeginInit();
+            this.pnlNew.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.label1);
+            this.panel3.Controls.Add(this.cmbUser);
+            this.panel3.Controls.Add(this.label2);
+            this.panel3.Controls.Add(this.cmbMType);
+            this.panel3.Controls.Add(this.label3);
+            this.panel3.Controls.Add(this.cmbVType);
+            this.panel3.Controls.Add(this.groupBox2);
+            this.panel3.Controls.Add(this.btnSubmit);
+            this.panel3.Location = new System.Drawing.Point(10, 10);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(250, 330);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(10, 10);
+            this.label1.Name = "label1";
+            this.label1.Text = "User";
+            // 
+            // cmbUser
+            // 
+            this.cmbUser.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbUser.Location = new System.Drawing.Point(10, 30);
+            this.cmbUser.Name = "cmbUser";
+            this.cmbUser.Size = new System.Drawing.Size(225, 21);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(10, 60);
+            this.label2.Name = "label2";
+            this.label2.Text = "Type";
+            // 
+            // cmbMType
+            // 
+            this.cmbMType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMType.Items.AddRange(new object[] {
+            "BP",
+            "Glucose",
+            "HbA1c",
+            "Hemoglobin",
+            "Uric Acid",
+            "Cholesterol"});
+            this.cmbMType.Location = new System.Drawing.Point(10, 80);
+            this.cmbMType.Name = "cmbMType";
+            this.cmbMType.Size = new System.Drawing.Size(225, 21);
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(10, 110);
+            this.label3.Name = "label3";
+            this.label3.Text = "Mode";
+            // 
+            // cmbVType
+            // 
+            this.cmbVType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbVType.Items.AddRange(new object[] {
+            "All",
+            "Before Meal",
+            "After Meal",
+            "Random"});
+            this.cmbVType.Location = new System.Drawing.Point(10, 130);
+            this.cmbVType.Name = "cmbVType";
+            this.cmbVType.Size = new System.Drawing.Size(225, 21);
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.txtDFrom);
+            this.groupBox2.Controls.Add(this.txtDTo);
+            this.groupBox2.Location = new System.Drawing.Point(10, 160);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(225, 105);
+            this.groupBox2.Text = "From - To";
+            // 
+            // txtDFrom
+            // 
+            this.txtDFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.txtDFrom.Location = new System.Drawing.Point(10, 25);
+            this.txtDFrom.Name = "txtDFrom";
+            this.txtDFrom.Size = new System.Drawing.Size(200, 20);
+            // 
+            // txtDTo
+            // 
+            this.txtDTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.txtDTo.Location = new System.Drawing.Point(10, 65);
+            this.txtDTo.Name = "txtDTo";
+            this.txtDTo.Size = new System.Drawing.Size(200, 20);
+            // 
+            // btnSubmit
+            // 
+            this.btnSubmit.Location = new System.Drawing.Point(10, 280);
+            this.btnSubmit.Name = "btnSubmit";
+            this.btnSubmit.Size = new System.Drawing.Size(225, 35);
+            this.btnSubmit.Text = "Submit";
+            this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
+            // 
+            // panel21
+            // 
+            this.panel21.Controls.Add(this.btnList);
+            this.panel21.Controls.Add(this.btnLine);
+            this.panel21.Controls.Add(this.btnPie);
+            this.panel21.Controls.Add(this.btnSync);
+            this.panel21.Location = new System.Drawing.Point(10, 350);
+            this.panel21.Name = "panel21";
+            this.panel21.Size = new System.Drawing.Size(250, 190);
+            // 
+            // btnList
+            // 
+            this.btnList.Location = new System.Drawing.Point(10, 10);
+            this.btnList.Name = "btnList";
+            this.btnList.Size = new System.Drawing.Size(225, 35);
+            this.btnList.Text = "List";
+            this.btnList.Click += new System.EventHandler(this.btnList_Click);
+            // 
+            // btnLine
+            // 
+            this.btnLine.Location = new System.Drawing.Point(10, 55);
+            this.btnLine.Name = "btnLine";
+            this.btnLine.Size = new System.Drawing.Size(225, 35);
+            this.btnLine.Text = "Line Chart";
+            this.btnLine.Click += new System.EventHandler(this.btnLine_Click);
+            // 
+            // btnPie
+            // 
+            this.btnPie.Location = new System.Drawing.Point(10, 100);
+            this.btnPie.Name = "btnPie";
+            this.btnPie.Size = new System.Drawing.Size(225, 35);
+            this.btnPie.Text = "Pie Chart";
+            this.btnPie.Click += new System.EventHandler(this.btnPie_Click);
+            // 
+            // btnSync
+            // 
+            this.btnSync.Location = new System.Drawing.Point(10, 145);
+            this.btnSync.Name = "btnSync";
+            this.btnSync.Size = new System.Drawing.Size(225, 35);
+            this.btnSync.Text = "Sync";
+            // 
+            // pnlList
+            // 
+            this.pnlList.Controls.Add(this.chkList);
+            this.pnlList.Controls.Add(this.dgMeterData);
+            this.pnlList.Location = new System.Drawing.Point(270, 10);
+            this.pnlList.Name = "pnlList";
+            this.pnlList.Size = new System.Drawing.Size(910, 680);
+            // 
+            // chkList
+            // 
+            this.chkList.AutoSize = true;
+            this.chkList.Location = new System.Drawing.Point(10, 5);
+            this.chkList.Name = "chkList";
+            this.chkList.Text = "Select All";
+            // 
+            // dgMeterData
+            // 
+            this.dgMeterData.AllowUserToAddRows = false;
+            this.dgMeterData.AllowUserToDeleteRows = false;
+            this.dgMeterData.Location = new System.Drawing.Point(10, 30);
+            this.dgMeterData.Name = "dgMeterData";
+            this.dgMeterData.RowHeadersVisible = false;
+            this.dgMeterData.Size = new System.Drawing.Size(890, 640);
+            // 
+            // pnlLChart
+            // 
+            this.pnlLChart.Controls.Add(this.chMeter);
+            this.pnlLChart.Controls.Add(this.chPie);
+            this.pnlLChart.Location = new System.Drawing.Point(270, 10);
+            this.pnlLChart.Name = "pnlLChart";
+            this.pnlLChart.Size = new System.Drawing.Size(910, 680);
+            this.pnlLChart.Visible = false;
+            // 
+            // chMeter
+            // 
+            this.chMeter.ChartAreas.Add(chartArea1);
+            this.chMeter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chMeter.Name = "chMeter";
+            this.chMeter.Titles.Add(title1);
+            // 
+            // chPie
+            // 
+            this.chPie.ChartAreas.Add(chartArea2);
+            this.chPie.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chPie.Legends.Add(legend1);
+            this.chPie.Name = "chPie";
+            this.chPie.Titles.Add(title2);
+            this.chPie.Visible = false;
+            // 
+            // pnlSync
+            // 
+            this.pnlSync.Controls.Add(this.label22);
+            this.pnlSync.Controls.Add(this.pnlSyncStart);
+            this.pnlSync.Controls.Add(this.pictureBox4);
+            this.pnlSync.Controls.Add(this.lblRecord);
+            this.pnlSync.Controls.Add(this.lblDataMessage);
+            this.pnlSync.Controls.Add(this.dgSync);
+            this.pnlSync.Controls.Add(this.label45);
+            this.pnlSync.Controls.Add(this.label49);
+            this.pnlSync.Controls.Add(this.label44);
+            this.pnlSync.Controls.Add(this.label47);
+            this.pnlSync.Controls.Add(this.btnSSave);
+            this.pnlSync.Controls.Add(this.btnHidePanel);
+            this.pnlSync.Controls.Add(this.btnHidePanel1);
+            this.pnlSync.Location = new System.Drawing.Point(270, 10);
+            this.pnlSync.Name = "pnlSync";
+            this.pnlSync.Size = new System.Drawing.Size(910, 680);
+            this.pnlSync.Visible = false;
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.label22.Location = new System.Drawing.Point(10, 10);
+            this.label22.Name = "label22";
+            this.label22.Text = "Sync >>";
+            // 
+            // pnlSyncStart
+            // 
+            this.pnlSyncStart.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlSyncStart.Controls.Add(this.label27);
+            this.pnlSyncStart.Controls.Add(this.cmbSCategory);
+            this.pnlSyncStart.Controls.Add(this.label40);
+            this.pnlSyncStart.Controls.Add(this.cmbSType);
+            this.pnlSyncStart.Controls.Add(this.label33);
+            this.pnlSyncStart.Controls.Add(this.cmbComport);
+            this.pnlSyncStart.Controls.Add(this.label41);
+            this.pnlSyncStart.Controls.Add(this.cmbNOR);
+            this.pnlSyncStart.Controls.Add(this.label28);
+            this.pnlSyncStart.Controls.Add(this.cmbSMode);
+            this.pnlSyncStart.Controls.Add(this.btnDataSync);
+            this.pnlSyncStart.Location = new System.Drawing.Point(10, 40);
+            this.pnlSyncStart.Name = "pnlSyncStart";
+            this.pnlSyncStart.Size = new System.Drawing.Size(890, 70);
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Location = new System.Drawing.Point(10, 8);
+            this.label27.Name = "label27";
+            this.label27.Text = "Category";
+            // 
+            // cmbSCategory
+            // 
+            this.cmbSCategory.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSCategory.Items.AddRange(new object[] {
+            "BP",
+            "Glucose",
+            "HbA1c",
+            "Hemoglobin",
+            "Uric Acid",
+            "Cholesterol"});
+            this.cmbSCategory.Location = new System.Drawing.Point(10, 28);
+            this.cmbSCategory.Name = "cmbSCategory";
+            this.cmbSCategory.Size = new System.Drawing.Size(150, 21);
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(175, 8);
+            this.label40.Name = "label40";
+            this.label40.Text = "Connection";
+            // 
+            // cmbSType
+            // 
+            this.cmbSType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSType.Items.AddRange(new object[] {
+            "Serial Port",
+            "Bluetooth"});
+            this.cmbSType.Location = new System.Drawing.Point(175, 28);
+            this.cmbSType.Name = "cmbSType";
+            this.cmbSType.Size = new System.Drawing.Size(150, 21);
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(340, 8);
+            this.label33.Name = "label33";
+            this.label33.Text = "Port / Device";
+            // 
+            // cmbComport
+            // 
+            this.cmbComport.Location = new System.Drawing.Point(340, 28);
+            this.cmbComport.Name = "cmbComport";
+            this.cmbComport.Size = new System.Drawing.Size(180, 21);
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Location = new System.Drawing.Point(535, 8);
+            this.label41.Name = "label41";
+            this.label41.Text = "Records";
+            // 
+            // cmbNOR
+            // 
+            this.cmbNOR.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbNOR.Items.AddRange(new object[] {
+            "10",
+            "25",
+            "50",
+            "100",
+            "500"});
+            this.cmbNOR.Location = new System.Drawing.Point(535, 28);
+            this.cmbNOR.Name = "cmbNOR";
+            this.cmbNOR.Size = new System.Drawing.Size(80, 21);
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(630, 8);
+            this.label28.Name = "label28";
+            this.label28.Text = "Mode";
+            // 
+            // cmbSMode
+            // 
+            this.cmbSMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSMode.Items.AddRange(new object[] {
+            "Before Meal",
+            "After Meal",
+            "Random"});
+            this.cmbSMode.Location = new System.Drawing.Point(630, 28);
+            this.cmbSMode.Name = "cmbSMode";
+            this.cmbSMode.Size = new System.Drawing.Size(120, 21);
+            // 
+            // btnDataSync
+            // 
+            this.btnDataSync.Location = new System.Drawing.Point(765, 22);
+            this.btnDataSync.Name = "btnDataSync";
+            this.btnDataSync.Size = new System.Drawing.Size(110, 30);
+            this.btnDataSync.Text = "Start Sync";
+            // 
+            // pictureBox4
+            // 
+            this.pictureBox4.BackColor = System.Drawing.Color.SteelBlue;
+            this.pictureBox4.Location = new System.Drawing.Point(10, 122);
+            this.pictureBox4.Name = "pictureBox4";
+            this.pictureBox4.Size = new System.Drawing.Size(16, 16);
+            this.pictureBox4.Visible = false;
+            // 
+            // lblRecord
+            // 
+            this.lblRecord.AutoSize = true;
+            this.lblRecord.Location = new System.Drawing.Point(35, 122);
+            this.lblRecord.Name = "lblRecord";
+            // 
+            // lblDataMessage
+            // 
+            this.lblDataMessage.AutoSize = true;
+            this.lblDataMessage.Location = new System.Drawing.Point(400, 122);
+            this.lblDataMessage.Name = "lblDataMessage";
+            // 
+            // dgSync
+            // 
+            this.dgSync.AllowUserToAddRows = false;
+            this.dgSync.AllowUserToDeleteRows = false;
+            this.dgSync.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridViewTextBoxColumn1,
+            this.dataGridViewTextBoxColumn2,
+            this.dataGridViewTextBoxColumn3,
+            this.Result1,
+            this.dataGridViewTextBoxColumn4,
+            this.dataGridViewTextBoxColumn5,
+            this.Cindex});
+            this.dgSync.Location = new System.Drawing.Point(10, 150);
+            this.dgSync.Name = "dgSync";
+            this.dgSync.RowHeadersVisible = false;
+            this.dgSync.Size = new System.Drawing.Size(890, 480);
+            // 
+            // dataGridViewTextBoxColumn1
+            // 
+            this.dataGridViewTextBoxColumn1.HeaderText = "Select";
+            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
+            this.dataGridViewTextBoxColumn1.Width = 60;
+            // 
+            // dataGridViewTextBoxColumn2
+            // 
+            this.dataGridViewTextBoxColumn2.HeaderText = "No.";
+            this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
+            this.dataGridViewTextBoxColumn2.ReadOnly = true;
+            this.dataGridViewTextBoxColumn2.Width = 60;
+            // 
+            // dataGridViewTextBoxColumn3
+            // 
+            this.dataGridViewTextBoxColumn3.HeaderText = "Result";
+            this.dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
+            this.dataGridViewTextBoxColumn3.ReadOnly = true;
+            this.dataGridViewTextBoxColumn3.Width = 150;
+            // 
+            // Result1
+            // 
+            this.Result1.HeaderText = "Result 2";
+            this.Result1.Name = "Result1";
+            this.Result1.ReadOnly = true;
+            this.Result1.Width = 150;
+            // 
+            // dataGridViewTextBoxColumn4
+            // 
+            this.dataGridViewTextBoxColumn4.HeaderText = "Date";
+            this.dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
+            this.dataGridViewTextBoxColumn4.ReadOnly = true;
+            this.dataGridViewTextBoxColumn4.Width = 200;
+            // 
+            // dataGridViewTextBoxColumn5
+            // 
+            this.dataGridViewTextBoxColumn5.HeaderText = "Time";
+            this.dataGridViewTextBoxColumn5.Name = "dataGridViewTextBoxColumn5";
+            this.dataGridViewTextBoxColumn5.ReadOnly = true;
+            this.dataGridViewTextBoxColumn5.Width = 150;
+            // 
+            // Cindex
+            // 
+            this.Cindex.HeaderText = "Cindex";
+            this.Cindex.Name = "Cindex";
+            this.Cindex.Visible = false;
+            // 
+            // label45
+            // 
+            this.label45.AutoSize = true;
+            this.label45.Location = new System.Drawing.Point(10, 645);
+            this.label45.Name = "label45";
+            this.label45.Text = "Total : 0";
+            // 
+            // label49
+            // 
+            this.label49.AutoSize = true;
+            this.label49.BackColor = System.Drawing.Color.LightGreen;
+            this.label49.Location = new System.Drawing.Point(160, 645);
+            this.label49.Name = "label49";
+            this.label49.Text = "New : 0";
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.BackColor = System.Drawing.Color.Orange;
+            this.label44.Location = new System.Drawing.Point(310, 645);
+            this.label44.Name = "label44";
+            this.label44.Text = "Duplicate : 0";
+            // 
+            // label47
+            // 
+            this.label47.AutoSize = true;
+            this.label47.BackColor = System.Drawing.Color.OrangeRed;
+            this.label47.Location = new System.Drawing.Point(480, 645);
+            this.label47.Name = "label47";
+            this.label47.Text = "Invalid : 0";
+            // 
+            // btnSSave
+            // 
+            this.btnSSave.Location = new System.Drawing.Point(790, 640);
+            this.btnSSave.Name = "btnSSave";
+            this.btnSSave.Size = new System.Drawing.Size(110, 30);
+            this.btnSSave.Text = "Save";
+            this.btnSSave.Visible = false;
+            // 
+            // btnHidePanel
+            // 
+            this.btnHidePanel.Location = new System.Drawing.Point(870, 5);
+            this.btnHidePanel.Name = "btnHidePanel";
+            this.btnHidePanel.Size = new System.Drawing.Size(30, 25);
+            this.btnHidePanel.Text = "X";
+            this.btnHidePanel.Visible = false;
+            // 
+            // btnHidePanel1
+            // 
+            this.btnHidePanel1.Location = new System.Drawing.Point(670, 640);
+            this.btnHidePanel1.Name = "btnHidePanel1";
+            this.btnHidePanel1.Size = new System.Drawing.Size(110, 30);
+            this.btnHidePanel1.Text = "Close";
+            this.btnHidePanel1.Visible = false;
+            // 
+            // pnlNew
+            // 
+            this.pnlNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlNew.Controls.Add(this.label4);
+            this.pnlNew.Controls.Add(this.btnOk);
+            this.pnlNew.Location = new System.Drawing.Point(550, 250);
+            this.pnlNew.Name = "pnlNew";
+            this.pnlNew.Size = new System.Drawing.Size(350, 150);
+            this.pnlNew.Visible = false;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(20, 30);
+            this.label4.Name = "label4";
+            this.label4.Text = "Sync completed.";
+            // 
+            // btnOk
+            // 
+            this.btnOk.Location = new System.Drawing.Point(130, 90);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(90, 30);
+            this.btnOk.Text = "OK";
+            // 
+            // frmMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1190, 700);
+            this.Controls.Add(this.pnlNew);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panel21);
+            this.Controls.Add(this.pnlList);
+            this.Controls.Add(this.pnlLChart);
+            this.Controls.Add(this.pnlSync);
+            this.Name = "frmMain";
+            this.Text = "DalnoLio";
+            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.panel3.ResumeLayout(false);
+            this.panel3.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.panel21.ResumeLayout(false);
+            this.pnlList.ResumeLayout(false);
+            this.pnlList.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgMeterData)).EndInit();
+            this.pnlLChart.ResumeLayout(false);
+            this.pnlSync.ResumeLayout(false);
+            this.pnlSync.PerformLayout();
+            this.pnlSyncStart.ResumeLayout(false);
+            this.pnlSyncStart.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgSync)).EndInit();
+            this.pnlNew.ResumeLayout(false);
+            this.pnlNew.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.ComboBox cmbUser;
         private System.Windows.Forms.Button btnList;

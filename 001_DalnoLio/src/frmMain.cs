@@ -2,8 +2,14 @@ namespace DalnoLio
 {
     public partial class frmMain :System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Must be exactly "" for the "Data not found." message to appear.
+        /// </summary>
         private string shFlg = "";
         private string strType = "";
+        /// <summary>
+        /// Selects the sex-specific uric acid and hemoglobin ranges: "Male", "FeMale" or "Female".
+        /// </summary>
         private string strUType = "";
         private System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip();
         /// <summary>
@@ -34,6 +40,83 @@ namespace DalnoLio
 		public frmMain()
         {
             InitializeComponent();
+        }
+
+        private void frmMain_Load(object sender, System.EventArgs e)
+        {
+            connAccess.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.IO.Path.Combine(Program.strFName, "DalnoLio.db");
+            connAccess.Open();
+            System.Data.DataSet ds = new System.Data.DataSet();
+            System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter("select UserName from UserMaster order by UserName", connAccess);
+            da.Fill(ds);
+            foreach (System.Data.DataRow row in ds.Tables[0].Rows)
+            {
+                cmbUser.Items.Add(row["UserName"].ToString());
+            }
+            if (cmbUser.Items.Count > 0)
+            {
+                cmbUser.SelectedIndex = 0;
+            }
+            cmbMType.SelectedIndex = 0;
+            cmbVType.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Reads the chosen user's sex into strUType, then draws the view in strType ("List",
+        /// "Line" or "Pie"; the list until another is chosen) and shows its panel.
+        /// </summary>
+        private void funDisplayRecord()
+        {
+            System.Data.DataSet ds = new System.Data.DataSet();
+            System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter("select Sex from UserMaster where UserName = ?", connAccess);
+            da.SelectCommand.Parameters.AddWithValue("@UserName", cmbUser.Text);
+            da.Fill(ds);
+            strUType = "";
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                strUType = ds.Tables[0].Rows[0]["Sex"].ToString();
+            }
+
+            pnlSync.Visible = false;
+            pnlList.Visible = strType != "Line" && strType != "Pie";
+            pnlLChart.Visible = !pnlList.Visible;
+            chMeter.Visible = strType == "Line";
+            chPie.Visible = strType == "Pie";
+            if (strType == "Line")
+            {
+                funLineShow();
+            }
+            else if (strType == "Pie")
+            {
+                funPieShow();
+            }
+            else
+            {
+                funListShow();
+            }
+        }
+
+        private void btnList_Click(object sender, System.EventArgs e)
+        {
+            strType = "List";
+            funDisplayRecord();
+        }
+
+        private void btnLine_Click(object sender, System.EventArgs e)
+        {
+            strType = "Line";
+            funDisplayRecord();
+        }
+
+        private void btnPie_Click(object sender, System.EventArgs e)
+        {
+            strType = "Pie";
+            funDisplayRecord();
+        }
+
+        private void DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
+        {
+            readNow.Set();
         }
     }
 }
