@@ -1,0 +1,8 @@
+#!/bin/sh
+# Starts DalnoLio. Makes an empty database from schema.sql when there is none.
+set -e
+cd "$(dirname "$0")"
+app=001_DalnoLio/bin/Release/net48
+[ -f $app/DalnoLio.exe ] || dotnet build DalnoLio.slnx -c Release
+[ -f $app/DalnoLio.db ] || sqlite3 $app/DalnoLio.db < 001_DalnoLio/schema.sql
+exec mono $app/DalnoLio.exe
