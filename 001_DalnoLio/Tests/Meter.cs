@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DalnoLio;
 using Mono.Data.Sqlite;
@@ -17,6 +19,7 @@ namespace DalnoLio.Tests
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "dalnolio-" + Guid.NewGuid().ToString("N"));
         private frmMain form;
+        private Process meterProcess;
 
         public Meter()
         {
@@ -72,8 +75,41 @@ namespace DalnoLio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Starts the meter stand-in serving these record bodies; returns its pseudo-terminal, or
+        /// "listening" with extra arguments "--tcp PORT".
+        /// </summary>
+        public string Serve(string[] records, string arguments = "")
+        {
+            string file = Path.Combine(Folder, "records.txt");
+            File.WriteAllLines(file, records);
+            meterProcess = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meter.py") + "\" \"" + file + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            return meterProcess.StandardOutput.ReadLine();
+        }
+
+        /// <summary>Presses Sync, chooses the category and port, starts the sync and waits for its end.</summary>
+        public void Sync(string category, string port)
+        {
+            Get<Button>("btnSync").PerformClick();
+            Get<ComboBox>("cmbSCategory").SelectedItem = category;
+            Get<ComboBox>("cmbComport").Text = port;
+            Get<Button>("btnDataSync").PerformClick();
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!Get<Panel>("pnlNew").Visible && !Get<Label>("label22").Text.Contains("aborted") && watch.Elapsed.TotalSeconds < 60)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
         public void Dispose()
         {
+            if (meterProcess != null)
+                meterProcess.Kill();
             if (form != null)
             {
                 form.Close();

@@ -245,6 +245,7 @@ namespace DalnoLio
             this.btnSync.Name = "btnSync";
             this.btnSync.Size = new System.Drawing.Size(225, 35);
             this.btnSync.Text = "Sync";
+            this.btnSync.Click += new System.EventHandler(this.btnSync_Click);
             // 
             // pnlList
             // 
@@ -297,6 +298,7 @@ namespace DalnoLio
             // 
             // pnlSync
             // 
+            this.pnlSync.Controls.Add(this.pnlNew);
             this.pnlSync.Controls.Add(this.label22);
             this.pnlSync.Controls.Add(this.pnlSyncStart);
             this.pnlSync.Controls.Add(this.pictureBox4);
@@ -317,10 +319,10 @@ namespace DalnoLio
             // 
             // label22
             // 
-            this.label22.AutoSize = true;
             this.label22.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
             this.label22.Location = new System.Drawing.Point(10, 10);
             this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(880, 20);
             this.label22.Text = "Sync >>";
             // 
             // pnlSyncStart
@@ -436,6 +438,7 @@ namespace DalnoLio
             this.btnDataSync.Name = "btnDataSync";
             this.btnDataSync.Size = new System.Drawing.Size(110, 30);
             this.btnDataSync.Text = "Start Sync";
+            this.btnDataSync.Click += new System.EventHandler(this.btnDataSync_Click);
             // 
             // pictureBox4
             // 
@@ -447,15 +450,15 @@ namespace DalnoLio
             // 
             // lblRecord
             // 
-            this.lblRecord.AutoSize = true;
             this.lblRecord.Location = new System.Drawing.Point(35, 122);
             this.lblRecord.Name = "lblRecord";
+            this.lblRecord.Size = new System.Drawing.Size(360, 20);
             // 
             // lblDataMessage
             // 
-            this.lblDataMessage.AutoSize = true;
             this.lblDataMessage.Location = new System.Drawing.Point(400, 122);
             this.lblDataMessage.Name = "lblDataMessage";
+            this.lblDataMessage.Size = new System.Drawing.Size(500, 20);
             // 
             // dgSync
             // 
@@ -523,33 +526,33 @@ namespace DalnoLio
             // 
             // label45
             // 
-            this.label45.AutoSize = true;
             this.label45.Location = new System.Drawing.Point(10, 645);
             this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(140, 20);
             this.label45.Text = "Total : 0";
             // 
             // label49
             // 
-            this.label49.AutoSize = true;
             this.label49.BackColor = System.Drawing.Color.LightGreen;
             this.label49.Location = new System.Drawing.Point(160, 645);
             this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(140, 20);
             this.label49.Text = "New : 0";
             // 
             // label44
             // 
-            this.label44.AutoSize = true;
             this.label44.BackColor = System.Drawing.Color.Orange;
             this.label44.Location = new System.Drawing.Point(310, 645);
             this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(160, 20);
             this.label44.Text = "Duplicate : 0";
             // 
             // label47
             // 
-            this.label47.AutoSize = true;
             this.label47.BackColor = System.Drawing.Color.OrangeRed;
             this.label47.Location = new System.Drawing.Point(480, 645);
             this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(140, 20);
             this.label47.Text = "Invalid : 0";
             // 
             // btnSSave
@@ -581,7 +584,7 @@ namespace DalnoLio
             this.pnlNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlNew.Controls.Add(this.label4);
             this.pnlNew.Controls.Add(this.btnOk);
-            this.pnlNew.Location = new System.Drawing.Point(550, 250);
+            this.pnlNew.Location = new System.Drawing.Point(280, 240);
             this.pnlNew.Name = "pnlNew";
             this.pnlNew.Size = new System.Drawing.Size(350, 150);
             this.pnlNew.Visible = false;
@@ -599,13 +602,13 @@ namespace DalnoLio
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(90, 30);
             this.btnOk.Text = "OK";
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1190, 700);
-            this.Controls.Add(this.pnlNew);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel21);
             this.Controls.Add(this.pnlList);

@@ -114,6 +114,40 @@ namespace DalnoLio
             funDisplayRecord();
         }
 
+        private void btnSync_Click(object sender, System.EventArgs e)
+        {
+            cmbComport.Items.Clear();
+            cmbComport.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
+            if (cmbSCategory.SelectedIndex < 0)
+            {
+                cmbSCategory.SelectedIndex = 0;
+                cmbSType.SelectedIndex = 0;
+                cmbNOR.SelectedIndex = 0;
+            }
+            pnlSync.Visible = true;
+            pnlSyncStart.Visible = true;
+            pnlSync.BringToFront();
+        }
+
+        private void btnDataSync_Click(object sender, System.EventArgs e)
+        {
+            Program.strSCategory = cmbSCategory.Text;
+            Program.strSCOM = cmbComport.Text;
+            pictureBox4.Visible = true;
+            // Mono makes a control's window on the thread that first shows it. The sync shows
+            // pnlNew from its worker thread, so its window is made here, on this one.
+            pnlNew.Visible = true;
+            pnlNew.Visible = false;
+            t = new System.Threading.Thread(funShowSingleMeterData);
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        private void btnOk_Click(object sender, System.EventArgs e)
+        {
+            pnlNew.Visible = false;
+        }
+
         private void DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             readNow.Set();
