@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DalnoLio;
@@ -91,15 +92,19 @@ namespace DalnoLio.Tests
             return meterProcess.StandardOutput.ReadLine();
         }
 
-        /// <summary>Presses Sync, chooses the category and port, starts the sync and waits for its end.</summary>
+        /// <summary>
+        /// Presses Sync, chooses the category and port, starts the sync and waits until its worker
+        /// thread ends or suspends itself.
+        /// </summary>
         public void Sync(string category, string port)
         {
             Get<Button>("btnSync").PerformClick();
             Get<ComboBox>("cmbSCategory").SelectedItem = category;
             Get<ComboBox>("cmbComport").Text = port;
             Get<Button>("btnDataSync").PerformClick();
+            Thread worker = (Thread)typeof(frmMain).GetField("t", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Stopwatch watch = Stopwatch.StartNew();
-            while (!Get<Panel>("pnlNew").Visible && !Get<Label>("label22").Text.Contains("aborted") && watch.Elapsed.TotalSeconds < 60)
+            while ((worker.ThreadState & (System.Threading.ThreadState.Stopped | System.Threading.ThreadState.Suspended)) == 0 && watch.Elapsed.TotalSeconds < 60)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);

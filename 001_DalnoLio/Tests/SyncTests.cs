@@ -1,6 +1,9 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -83,6 +86,37 @@ namespace DalnoLio.Tests
 
                 Assert.Equal("Sync >> Communication problem with meter. Sync process aborted.", meter.Get<Label>("label22").Text);
                 Assert.False(meter.Get<Panel>("pnlNew").Visible);
+            }
+        }
+
+        [Fact]
+        public void BluetoothSyncFetchesAtMostTheChosenNumberOfRecords()
+        {
+            using (Meter meter = new Meter())
+            {
+                meter.Reading("John", "Hemoglobin", "2026-12-01 08:00", 14.5);
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                string[] records = new[] { "D145,01,2612010800,00", "D65,01,2612020800,00" }
+                    .Concat(Enumerable.Range(3, 10).Select(day => "D150,01,2612" + day.ToString("00") + "0800,00")).ToArray();
+                meter.Serve(records, "--tcp " + port);
+                Environment.SetEnvironmentVariable("DALNOLIO_BLUETOOTH_DEVICES", "Meter=" + port);
+                meter.Start();
+                meter.Get<Button>("btnSync").PerformClick();
+                meter.Get<ComboBox>("cmbSType").SelectedItem = "Bluetooth";
+                meter.Get<ComboBox>("cmbComport").SelectedItem = "Meter";
+                meter.Get<ComboBox>("cmbNOR").SelectedItem = "10";
+
+                meter.Sync("Hemoglobin", "Meter");
+
+                DataGridView grid = meter.Get<DataGridView>("dgSync");
+                Assert.Equal(10, grid.RowCount);
+                Assert.Equal(new[] { "1", "14.5", "0", "01/12/26", "08:00" }, Row(grid, 0));
+                Assert.Equal(new[] { Color.Orange, Color.OrangeRed, Color.LightGreen }, grid.Rows.Cast<DataGridViewRow>().Take(3).Select(r => r.DefaultCellStyle.BackColor));
+                Assert.Equal("New : 8", meter.Get<Label>("label49").Text);
+                Assert.Equal("Total : 12", meter.Get<Label>("label45").Text);
             }
         }
 

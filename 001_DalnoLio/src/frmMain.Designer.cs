@@ -380,6 +380,7 @@ namespace DalnoLio
             this.cmbSType.Location = new System.Drawing.Point(175, 28);
             this.cmbSType.Name = "cmbSType";
             this.cmbSType.Size = new System.Drawing.Size(150, 21);
+            this.cmbSType.SelectedIndexChanged += new System.EventHandler(this.cmbSType_SelectedIndexChanged);
             // 
             // label33
             // 

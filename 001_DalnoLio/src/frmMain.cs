@@ -116,8 +116,6 @@ namespace DalnoLio
 
         private void btnSync_Click(object sender, System.EventArgs e)
         {
-            cmbComport.Items.Clear();
-            cmbComport.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
             if (cmbSCategory.SelectedIndex < 0)
             {
                 cmbSCategory.SelectedIndex = 0;
@@ -129,9 +127,56 @@ namespace DalnoLio
             pnlSync.BringToFront();
         }
 
+        private void cmbSType_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            cmbComport.Items.Clear();
+            if (cmbSType.Text == "Bluetooth")
+            {
+                blueClient = new InTheHand.Net.Sockets.BluetoothClient();
+                blueDevices = blueClient.DiscoverDevices();
+                foreach (InTheHand.Net.Sockets.BluetoothDeviceInfo device in blueDevices)
+                {
+                    cmbComport.Items.Add(device.DeviceName);
+                }
+            }
+            else
+            {
+                cmbComport.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
+            }
+        }
+
         private void btnDataSync_Click(object sender, System.EventArgs e)
         {
             Program.strSCategory = cmbSCategory.Text;
+            if (cmbSType.Text == "Bluetooth")
+            {
+                // A failed connection leaves blueClient unconnected; the reader then reports the
+                // communication problem.
+                try
+                {
+                    blueClient.Connect(blueDevices[cmbComport.SelectedIndex].DeviceAddress, InTheHand.Net.Bluetooth.BluetoothService.SerialPort);
+                }
+                catch (System.Exception)
+                {
+                }
+                intSyncRecordCnt = System.Convert.ToInt32(cmbNOR.Text);
+                System.Threading.ThreadStart reader = null;
+                if (cmbSCategory.Text == "Glucose")
+                    reader = funShowSingleMeterDataBlueGlucose;
+                if (cmbSCategory.Text == "Hemoglobin")
+                    reader = funShowSingleMeterDataBlueHemoglobin;
+                if (cmbSCategory.Text == "Cholesterol")
+                    reader = funShowSingleMeterDataBlueCholestrol;
+                if (cmbSCategory.Text == "Uric Acid")
+                    reader = funShowSingleMeterDataBlueUricAcid;
+                if (reader != null)
+                {
+                    t = new System.Threading.Thread(reader);
+                    t.IsBackground = true;
+                    t.Start();
+                }
+                return;
+            }
             Program.strSCOM = cmbComport.Text;
             pictureBox4.Visible = true;
             // Mono makes a control's window on the thread that first shows it. The sync shows

@@ -59,8 +59,9 @@ namespace InTheHand.Net.Sockets
         public void Connect(BluetoothAddress address, Guid service)
         {
             Close();
-            tcp = new TcpClient();
-            tcp.Connect(IPAddress.Loopback, (int)address.Address);
+            TcpClient connection = new TcpClient();
+            connection.Connect(IPAddress.Loopback, (int)address.Address);
+            tcp = connection;
         }
 
         public NetworkStream GetStream()
