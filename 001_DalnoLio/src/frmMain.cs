@@ -148,6 +148,7 @@ namespace DalnoLio
         private void btnDataSync_Click(object sender, System.EventArgs e)
         {
             Program.strSCategory = cmbSCategory.Text;
+            System.Threading.ThreadStart reader = funShowSingleMeterData;
             if (cmbSType.Text == "Bluetooth")
             {
                 // A failed connection leaves blueClient unconnected; the reader then reports the
@@ -160,7 +161,7 @@ namespace DalnoLio
                 {
                 }
                 intSyncRecordCnt = System.Convert.ToInt32(cmbNOR.Text);
-                System.Threading.ThreadStart reader = null;
+                reader = null;
                 if (cmbSCategory.Text == "Glucose")
                     reader = funShowSingleMeterDataBlueGlucose;
                 if (cmbSCategory.Text == "Hemoglobin")
@@ -169,23 +170,22 @@ namespace DalnoLio
                     reader = funShowSingleMeterDataBlueCholestrol;
                 if (cmbSCategory.Text == "Uric Acid")
                     reader = funShowSingleMeterDataBlueUricAcid;
-                if (reader != null)
-                {
-                    t = new System.Threading.Thread(reader);
-                    t.IsBackground = true;
-                    t.Start();
-                }
-                return;
             }
-            Program.strSCOM = cmbComport.Text;
-            pictureBox4.Visible = true;
-            // Mono makes a control's window on the thread that first shows it. The sync shows
-            // pnlNew from its worker thread, so its window is made here, on this one.
-            pnlNew.Visible = true;
-            pnlNew.Visible = false;
-            t = new System.Threading.Thread(funShowSingleMeterData);
-            t.IsBackground = true;
-            t.Start();
+            else
+            {
+                Program.strSCOM = cmbComport.Text;
+                pictureBox4.Visible = true;
+                // Mono makes a control's window on the thread that first shows it. The sync shows
+                // pnlNew from its worker thread, so its window is made here, on this one.
+                pnlNew.Visible = true;
+                pnlNew.Visible = false;
+            }
+            if (reader != null)
+            {
+                t = new System.Threading.Thread(reader);
+                t.IsBackground = true;
+                t.Start();
+            }
         }
 
         private void btnOk_Click(object sender, System.EventArgs e)
