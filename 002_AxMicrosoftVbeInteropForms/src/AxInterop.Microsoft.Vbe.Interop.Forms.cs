@@ -6,6 +6,8 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using stdole;
 using Microsoft.Vbe.Interop.Forms;
+using Font = System.Drawing.Font;
+using Image = System.Drawing.Image;
 
 namespace AxMicrosoft.Vbe.Interop.Forms
 {
