@@ -95,28 +95,54 @@ namespace DalnoLio.Tests
             using (Meter meter = new Meter())
             {
                 meter.Reading("John", "Hemoglobin", "2026-12-01 08:00", 14.5);
-                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                int port = ((IPEndPoint)free.LocalEndpoint).Port;
-                free.Stop();
                 string[] records = new[] { "D145,01,2612010800,00", "D65,01,2612020800,00" }
                     .Concat(Enumerable.Range(3, 10).Select(day => "D150,01,2612" + day.ToString("00") + "0800,00")).ToArray();
-                meter.Serve(records, "--tcp " + port);
-                Environment.SetEnvironmentVariable("DALNOLIO_BLUETOOTH_DEVICES", "Meter=" + port);
-                meter.Start();
-                meter.Get<Button>("btnSync").PerformClick();
-                meter.Get<ComboBox>("cmbSType").SelectedItem = "Bluetooth";
-                meter.Get<ComboBox>("cmbComport").SelectedItem = "Meter";
-                meter.Get<ComboBox>("cmbNOR").SelectedItem = "10";
 
-                meter.Sync("Hemoglobin", "Meter");
+                DataGridView grid = SyncOverBluetooth(meter, "Hemoglobin", records);
 
-                DataGridView grid = meter.Get<DataGridView>("dgSync");
                 Assert.Equal(10, grid.RowCount);
                 Assert.Equal(new[] { "1", "14.5", "0", "01/12/26", "08:00" }, Row(grid, 0));
                 Assert.Equal(new[] { Color.Orange, Color.OrangeRed, Color.LightGreen }, grid.Rows.Cast<DataGridViewRow>().Take(3).Select(r => r.DefaultCellStyle.BackColor));
                 Assert.Equal("New : 8", meter.Get<Label>("label49").Text);
                 Assert.Equal("Total : 12", meter.Get<Label>("label45").Text);
+            }
+        }
+
+        static DataGridView SyncOverBluetooth(Meter meter, string category, params string[] records)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            meter.Serve(records, "--tcp " + port);
+            Environment.SetEnvironmentVariable("DALNOLIO_BLUETOOTH_DEVICES", "Meter=" + port);
+            meter.Start();
+            meter.Get<Button>("btnSync").PerformClick();
+            meter.Get<ComboBox>("cmbSType").SelectedItem = "Bluetooth";
+            meter.Sync(category, "Meter");
+            return meter.Get<DataGridView>("dgSync");
+        }
+
+        [Fact]
+        public void BluetoothSyncOfGlucoseCholesterolAndUricAcidChecksTheirOwnRanges()
+        {
+            using (Meter meter = new Meter())
+            {
+                DataGridView grid = SyncOverBluetooth(meter, "Glucose", "D650,01,2612010800,00");
+                Assert.Equal(Color.OrangeRed, grid.Rows[0].DefaultCellStyle.BackColor);
+            }
+            using (Meter meter = new Meter())
+            {
+                meter.Reading("John", "Uric Acid", "2026-12-01 08:00", 6.5);
+                DataGridView grid = SyncOverBluetooth(meter, "Uric Acid", "D65,01,2612010800,00");
+                Assert.Equal("6.5", grid[2, 0].Value);
+                Assert.Equal(Color.Orange, grid.Rows[0].DefaultCellStyle.BackColor);
+            }
+            using (Meter meter = new Meter())
+            {
+                DataGridView grid = SyncOverBluetooth(meter, "Cholesterol", "D215,01,2612020800,00", "D10,01,2612030800,00");
+                Assert.Equal(new[] { "215", "10" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
+                Assert.Equal(new[] { Color.LightGreen, Color.LightGreen }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor));
             }
         }
 

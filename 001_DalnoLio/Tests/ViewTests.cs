@@ -144,6 +144,27 @@ namespace DalnoLio.Tests
         }
 
         [Fact]
+        public void LineChartOfBpPlotsBothValuesInKpaColouredByTheStoredReadings()
+        {
+            using (Meter meter = new Meter())
+            {
+                meter.Execute("update unitMaster set category2 = 'kpa'");
+                meter.Reading("John", "BP", "2026-12-10 08:30", 120, 80);
+                meter.Reading("John", "BP", "2026-12-11 08:30", 135, 70);
+                meter.Reading("John", "BP", "2026-12-12 08:30", 190, 85);
+                meter.Start();
+
+                meter.Show("btnLine", "John", "BP");
+
+                Chart chart = meter.Get<Chart>("chMeter");
+                Assert.Equal(new[] { 16.0, 18.0, 25.33 }, chart.Series["SBP"].Points.Select(p => p.YValues[0]));
+                Assert.Equal(new[] { 10.67, 9.33, 11.33 }, chart.Series["DBP"].Points.Select(p => p.YValues[0]));
+                Assert.Equal(new[] { Normal, Elevated, High }, chart.Series[1].Points.Select(p => p.MarkerColor));
+                Assert.Equal("Unit(kPa)", chart.ChartAreas[0].AxisY.Title);
+            }
+        }
+
+        [Fact]
         public void PieChartShowsTheShareOfEachRange()
         {
             using (Meter meter = new Meter())
