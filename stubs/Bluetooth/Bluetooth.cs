@@ -14,7 +14,6 @@ namespace InTheHand.Net
     {
         public BluetoothAddress(long address) { Address = address; }
         public long Address { get; }
-        public override string ToString() { return Address.ToString("X12"); }
     }
 }
 
@@ -40,7 +39,7 @@ namespace InTheHand.Net.Sockets
         public BluetoothAddress DeviceAddress { get; }
     }
 
-    public sealed class BluetoothClient : IDisposable
+    public sealed class BluetoothClient
     {
         private TcpClient tcp;
 
@@ -76,11 +75,6 @@ namespace InTheHand.Net.Sockets
             if (tcp != null)
                 tcp.Close();
             tcp = null;
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
     }
 }

@@ -14,8 +14,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Line, Pie }
     public enum MarkerStyle { None, Circle }
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
-    public enum Docking { Top, Right, Bottom, Left }
+    public enum ChartDashStyle { NotSet, DashDotDot, Dot }
+    public enum Docking { Right }
     public enum PointSortOrder { Ascending, Descending }
     [Flags]
     public enum LabelAutoFitStyles { None = 0, IncreaseFont = 1, DecreaseFont = 2, WordWrap = 4 }
@@ -28,7 +28,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Legend
     {
         public bool Enabled { get; set; } = true;
-        public Docking Docking { get; set; } = Docking.Right;
+        public Docking Docking { get; set; }
         public StringAlignment Alignment { get; set; }
     }
 
@@ -42,7 +42,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class TickMark
     {
         public bool Enabled { get; set; } = true;
-        public ChartDashStyle LineDashStyle { get; set; } = ChartDashStyle.Solid;
+        public ChartDashStyle LineDashStyle { get; set; }
     }
 
     public class Axis

@@ -12,16 +12,9 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbConnection : IDisposable
+    public sealed class OleDbConnection
     {
         internal SqliteConnection sqlite;
-
-        public OleDbConnection() { }
-
-        public OleDbConnection(string connectionString)
-        {
-            ConnectionString = connectionString;
-        }
 
         public string ConnectionString { get; set; } = "";
 
@@ -44,11 +37,6 @@ namespace System.Data.OleDb
             if (sqlite != null)
                 sqlite.Close();
             sqlite = null;
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
     }
 
