@@ -18,11 +18,6 @@ namespace System.Data.OleDb
 
         public string ConnectionString { get; set; } = "";
 
-        public ConnectionState State
-        {
-            get { return sqlite == null ? ConnectionState.Closed : sqlite.State; }
-        }
-
         public void Open()
         {
             Match source = Regex.Match(ConnectionString, @"Data Source\s*=\s*([^;]+)", RegexOptions.IgnoreCase);
@@ -30,13 +25,6 @@ namespace System.Data.OleDb
                 throw new InvalidOperationException("The connection string names no Data Source.");
             sqlite = new SqliteConnection("Data Source=" + source.Groups[1].Value.Trim());
             sqlite.Open();
-        }
-
-        public void Close()
-        {
-            if (sqlite != null)
-                sqlite.Close();
-            sqlite = null;
         }
     }
 
@@ -108,26 +96,15 @@ namespace System.Data.OleDb
 
         public OleDbCommand SelectCommand { get; set; }
 
+        /// <summary>Runs the query on the connection, which the program opens when it loads.</summary>
         public int Fill(DataSet dataSet)
         {
-            OleDbConnection connection = SelectCommand.Connection;
-            bool wasClosed = connection.State != ConnectionState.Open;
-            if (wasClosed)
-                connection.Open();
-            try
+            using (SqliteCommand command = new SqliteCommand(OleDbCommand.ToSqlite(SelectCommand.CommandText), SelectCommand.Connection.sqlite))
             {
-                using (SqliteCommand command = new SqliteCommand(OleDbCommand.ToSqlite(SelectCommand.CommandText), connection.sqlite))
-                {
-                    foreach (OleDbParameter parameter in SelectCommand.Parameters)
-                        command.Parameters.Add(new SqliteParameter { Value = parameter.Value });
-                    using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
-                        return adapter.Fill(dataSet);
-                }
-            }
-            finally
-            {
-                if (wasClosed)
-                    connection.Close();
+                foreach (OleDbParameter parameter in SelectCommand.Parameters)
+                    command.Parameters.Add(new SqliteParameter { Value = parameter.Value });
+                using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
+                    return adapter.Fill(dataSet);
             }
         }
     }
