@@ -76,16 +76,27 @@ namespace DalnoLio.Tests
         }
 
         [Fact]
-        public void SerialSyncWithNoMeterIsAborted()
+        public void SerialSyncWithNoMeterOrARecordThatNeverParsesIsAborted()
         {
             using (Meter meter = new Meter())
             {
                 meter.Start();
 
-                meter.Sync("Glucose", Path.Combine(meter.Folder, "no-such-port"));
+                meter.Sync("BP", Path.Combine(meter.Folder, "no-such-port"));
 
                 Assert.Equal("Sync >> Communication problem with meter. Sync process aborted.", meter.Get<Label>("label22").Text);
                 Assert.False(meter.Get<Panel>("pnlNew").Visible);
+                Assert.False(meter.Get<ComboBox>("cmbSMode").Enabled);
+            }
+            using (Meter meter = new Meter())
+            {
+                string port = meter.Serve(new[] { "D95,01,2612101030,00", "D 95,01,2612101100,00" });
+                meter.Start();
+
+                meter.Sync("Glucose", port);
+
+                Assert.Equal("Sync >> Communication problem with meter. Sync process aborted.", meter.Get<Label>("label22").Text);
+                Assert.Equal(1, meter.Get<DataGridView>("dgSync").RowCount);
             }
         }
 
@@ -143,6 +154,21 @@ namespace DalnoLio.Tests
                 DataGridView grid = SyncOverBluetooth(meter, "Cholesterol", "D215,01,2612020800,00", "D10,01,2612030800,00");
                 Assert.Equal(new[] { "215", "10" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
                 Assert.Equal(new[] { Color.LightGreen, Color.LightGreen }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor));
+            }
+        }
+
+        [Fact]
+        public void BluetoothSyncOfARecordThatNeverParsesIsAborted()
+        {
+            foreach (string category in new[] { "Glucose", "Hemoglobin", "Cholesterol", "Uric Acid" })
+            {
+                using (Meter meter = new Meter())
+                {
+                    DataGridView grid = SyncOverBluetooth(meter, category, "D215,01,2612010800,00", "D 215,01,2612020800,00");
+
+                    Assert.Equal("Sync >> Communication problem with meter. Sync process aborted.", meter.Get<Label>("label22").Text);
+                    Assert.Equal(1, grid.RowCount);
+                }
             }
         }
 

@@ -45,7 +45,10 @@ namespace DalnoLio.Tests
             {
                 meter.Execute("update unitMaster set category1 = 'mmol', category2 = 'kpa'");
                 meter.Reading("John", "Glucose", "2026-12-10 08:30", 100);
+                meter.Reading("John", "Glucose", "2026-12-09 08:30", 70);
                 meter.Reading("John", "BP", "2026-12-10 08:30", 120, 80);
+                meter.Reading("John", "Hemoglobin", "2026-12-10 08:30", 13.5);
+                meter.Reading("John", "Uric Acid", "2026-12-10 08:30", 3.5);
                 meter.Start();
                 DataGridView grid = meter.Get<DataGridView>("dgMeterData");
 
@@ -53,10 +56,19 @@ namespace DalnoLio.Tests
                 Assert.Equal("Data (mmol/L)", grid.Columns[5].HeaderText);
                 Assert.Equal(5.52, grid[5, 0].Value);
                 Assert.Equal(Normal, grid[5, 0].Style.BackColor);
+                // Values on a range's edge keep its colour once shown in the other unit.
+                Assert.Equal(Moderate, grid[5, 1].Style.BackColor);
 
                 meter.Show("btnSubmit", "John", "BP");
                 Assert.Equal(16.0, grid[4, 0].Value);
                 Assert.Equal(10.67, grid[5, 0].Value);
+                Assert.Equal(Normal, grid[5, 0].Style.BackColor);
+
+                meter.Show("btnSubmit", "John", "Hemoglobin");
+                Assert.Equal(Normal, grid[5, 0].Style.BackColor);
+
+                meter.Show("btnSubmit", "John", "Uric Acid");
+                Assert.Equal(Normal, grid[5, 0].Style.BackColor);
             }
         }
 
@@ -185,6 +197,20 @@ namespace DalnoLio.Tests
                 Assert.Equal(Elevated, slices[0].Color);
                 Assert.Equal(Moderate, slices.Single(p => p.AxisLabel == "Moderate").Color);
                 Assert.NotEqual("", chart.Titles[0].Text);
+            }
+            using (Meter meter = new Meter())
+            {
+                // Past Normal, the higher of the two values picks the BP slice.
+                meter.Reading("John", "BP", "2026-12-10 08:30", 120, 80);
+                meter.Reading("John", "BP", "2026-12-11 08:30", 110, 85);
+                meter.Reading("John", "BP", "2026-12-12 08:30", 125, 70);
+                meter.Reading("John", "BP", "2026-12-13 08:30", 140, 85);
+                meter.Start();
+
+                meter.Show("btnPie", "John", "BP");
+
+                DataPoint[] slices = meter.Get<Chart>("chPie").Series[0].Points.ToArray();
+                Assert.Equal(new[] { "Border High 25", "Moderate 50", "Normal 25" }, slices.Select(p => p.AxisLabel + " " + p.YValues[0]).OrderBy(s => s));
             }
         }
     }

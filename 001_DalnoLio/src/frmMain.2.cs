@@ -285,14 +285,17 @@ namespace DalnoLio
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
                         // A failed conversion (for example a null Data, whose text is "") skips
-                        // the rest of that row, including UserName, EntryType and mId. The
-                        // remaining rows are still filled.
+                        // the rest of that row's values; UserName, EntryType and mId are written
+                        // before them. The remaining rows are still filled.
                         try
                         {
                             dgMeterData[0, i].Value = (i + 1).ToString();
                             dgMeterData[1, i].Value = ds.Tables[0].Rows[i]["DateValue"].ToString();
                             dgMeterData[2, i].Value = ds.Tables[0].Rows[i]["TimeValue"].ToString();
                             dgMeterData[3, i].Value = ds.Tables[0].Rows[i]["Category"].ToString();
+                            dgMeterData[6, i].Value = ds.Tables[0].Rows[i]["UserName"].ToString();
+                            dgMeterData[7, i].Value = ds.Tables[0].Rows[i]["EntryType"].ToString();
+                            dgMeterData[9, i].Value = ds.Tables[0].Rows[i]["mId"].ToString();
 
                             if (category2 == "mmhg")
                             {
@@ -310,9 +313,6 @@ namespace DalnoLio
                                 dgMeterData[5, i].Value = System.Math.Round((Convert.ToDouble(ds.Tables[0].Rows[i]["Data1"].ToString()) / 7.5), 2);
                             }
                                     
-                            dgMeterData[6, i].Value = ds.Tables[0].Rows[i]["UserName"].ToString();
-                            dgMeterData[7, i].Value = ds.Tables[0].Rows[i]["EntryType"].ToString();
-                            dgMeterData[9, i].Value = ds.Tables[0].Rows[i]["mId"].ToString();
                         }
                         catch (Exception)
                         {
@@ -321,12 +321,12 @@ namespace DalnoLio
                 }
 
 
-                // One try covers the whole loop, so the first row with an empty cell (from a
-                // failed or unmatched conversion above) ends colouring for that row and every row
-                // after it.
-                try
+                // Each row has its own try, so a row with an empty cell (from a failed or
+                // unmatched conversion above) stays uncoloured and the rows after it are still
+                // coloured.
+                foreach (DataGridViewRow row in dgMeterData.Rows)
                 {
-                    foreach (DataGridViewRow row in dgMeterData.Rows)
+                    try
                     {
                        
                         string evalue;
@@ -352,10 +352,10 @@ namespace DalnoLio
                         if (category2 == "kpa")
                         {
                             // The shown kPa value is turned back into mmHg so the thresholds below
-                            // stay in mmHg. For example, 16.0 × 7.5 = 120. Thresholds are tested
-                            // on the rounded value as displayed.
-                            syst = Convert.ToDouble(systolic) * 7.5;
-                            dyst = Convert.ToDouble(diastolic) * 7.5;
+                            // stay in mmHg. For example, 16.0 × 7.5 = 120. The result is rounded to
+                            // the one decimal mmHg shows, so 10.67 × 7.5 gives 80, not 80.025.
+                            syst = Math.Round(Convert.ToDouble(systolic) * 7.5, 1);
+                            dyst = Math.Round(Convert.ToDouble(diastolic) * 7.5, 1);
                         }
                         
                         if (evalue == "Manual")
@@ -395,10 +395,10 @@ namespace DalnoLio
                             row.Cells[5].Style.BackColor = Color.FromArgb(238, 221, 130);
                         }
                     }
-                 }
-                 catch (Exception)
-                 {
-                 }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
             else
             {
@@ -583,6 +583,9 @@ namespace DalnoLio
                             dgMeterData[1, i].Value = ds.Tables[0].Rows[i]["DateValue"].ToString();
                             dgMeterData[2, i].Value = ds.Tables[0].Rows[i]["TimeValue"].ToString();
                             dgMeterData[3, i].Value = ds.Tables[0].Rows[i]["Category"].ToString();
+                            dgMeterData[6, i].Value = ds.Tables[0].Rows[i]["UserName"].ToString();
+                            dgMeterData[7, i].Value = ds.Tables[0].Rows[i]["EntryType"].ToString();
+                            dgMeterData[9, i].Value = ds.Tables[0].Rows[i]["mId"].ToString();
                             // Mode goes into the hidden column 4, so the value always sits at
                             // index 5 in this layout.
                             dgMeterData[4, i].Value = ds.Tables[0].Rows[i]["Mode"].ToString();
@@ -646,9 +649,6 @@ namespace DalnoLio
                                 dgMeterData[5, i].Value = Math.Round(Convert.ToDouble(ds.Tables[0].Rows[i]["Data"].ToString()), 2);
                             }
                             
-                            dgMeterData[6, i].Value = ds.Tables[0].Rows[i]["UserName"].ToString();
-                            dgMeterData[7, i].Value = ds.Tables[0].Rows[i]["EntryType"].ToString();
-                            dgMeterData[9, i].Value = ds.Tables[0].Rows[i]["mId"].ToString();
                         }
                         catch (Exception)
                         {
@@ -658,9 +658,9 @@ namespace DalnoLio
 
                 if (cmbMType.Text == "Cholesterol")
                 {
-                    try
+                    foreach (DataGridViewRow row in dgMeterData.Rows)
                     {
-                        foreach (DataGridViewRow row in dgMeterData.Rows)
+                        try
                         {
                             string evalue;
                             string cvalue;
@@ -711,17 +711,17 @@ namespace DalnoLio
                                 row.Cells[5].Style.BackColor = Color.FromArgb(255, 127, 80);
                             }
                         }
-                    }
-                    catch (Exception)
-                    {
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
 
                 if (cmbMType.Text == "Glucose")
                 {
-                    try
+                    foreach (DataGridViewRow row in dgMeterData.Rows)
                     {
-                        foreach (DataGridViewRow row in dgMeterData.Rows)
+                        try
                         {
                             string evalue;
                             string gvalue;
@@ -737,9 +737,9 @@ namespace DalnoLio
 
                             if (category1 == "mmol")
                             {
-                                // Converted back to mg/dL for the thresholds. For example, 5.52 ×
-                                // 18.1 ≈ 99.9.
-                                gulocose = Convert.ToDouble(gvalue) * 18.1;
+                                // Converted back to mg/dL for the thresholds, to the one decimal
+                                // mg/dL shows. For example, 3.87 × 18.1 = 70.047 gives 70.0.
+                                gulocose = Math.Round(Convert.ToDouble(gvalue) * 18.1, 1);
                             }
 
                             if (evalue == "Manual")
@@ -769,17 +769,17 @@ namespace DalnoLio
                                 row.Cells[5].Style.BackColor = Color.FromArgb(255, 127, 80);
                             }
                         }
-                    }
-                    catch (Exception)
-                    {
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
 
                 if (cmbMType.Text == "HbA1c")
                 {
-                    try
+                    foreach (DataGridViewRow row in dgMeterData.Rows)
                     {
-                        foreach (DataGridViewRow row in dgMeterData.Rows)
+                        try
                         {
                             string evalue;
                             string hvalue;
@@ -810,17 +810,17 @@ namespace DalnoLio
                                 row.Cells[5].Style.BackColor = Color.FromArgb(255, 127, 80);
                             }
                         }
-                    }
-                    catch (Exception)
-                    {
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
 
                 if (cmbMType.Text == "Uric Acid")
                 {
-                    try
+                    foreach (DataGridViewRow row in dgMeterData.Rows)
                     {
-                        foreach (DataGridViewRow row in dgMeterData.Rows)
+                        try
                         {
                             string evalue;
                             string uvalue;
@@ -836,9 +836,9 @@ namespace DalnoLio
 
                             if (category1 == "mmol")
                             {
-                                // The shown umol/L value is turned back into mg/dL. For example,
-                                // 357.0 / 59.5 = 6.0.
-                                uric = Convert.ToDouble(uvalue) / 59.5;
+                                // The shown umol/L value is turned back into mg/dL, to the two
+                                // decimals mg/dL shows. For example, 208.2 / 59.5 gives 3.5.
+                                uric = Math.Round(Convert.ToDouble(uvalue) / 59.5, 2);
                             }
 
                             if (evalue == "Manual")
@@ -886,17 +886,17 @@ namespace DalnoLio
                                 }
                             }
                         }
-                    }
-                    catch (Exception)
-                    {
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
 
                 if (cmbMType.Text == "Hemoglobin")
                 {
-                    try
+                    foreach (DataGridViewRow row in dgMeterData.Rows)
                     {
-                        foreach (DataGridViewRow row in dgMeterData.Rows)
+                        try
                         {
                             string evalue;
                             string gvalue;
@@ -912,9 +912,9 @@ namespace DalnoLio
 
                             if (category1 == "mmol")
                             {
-                                // The shown mmol/L value is turned back into g/dL. For example,
-                                // 8.69 / 0.621 ≈ 13.99.
-                                hemo = Convert.ToDouble(gvalue) / 0.621;
+                                // The shown mmol/L value is turned back into g/dL, to one decimal
+                                // as the meter gives it. For example, 8.38 / 0.621 gives 13.5.
+                                hemo = Math.Round(Convert.ToDouble(gvalue) / 0.621, 1);
                             }
 
                             if (evalue == "Manual")
@@ -960,9 +960,9 @@ namespace DalnoLio
                                 }
                             }
                         }
-                    }
-                    catch (Exception)
-                    {
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
               }

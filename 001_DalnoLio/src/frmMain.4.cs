@@ -171,9 +171,11 @@ namespace DalnoLio
                             dsys = Convert.ToDouble(sys1);
                             ddia = Convert.ToDouble(dia);
                             // Low readings are tested first, so a reading with either value below
-                            // 90/60 counts as Moderate even if the other value is high. Ranges
-                            // share their edges, and the earlier branch wins: 120/80 is Normal,
-                            // 130/90 is Moderate.
+                            // 90/60 counts as Moderate even if the other value is high. Past Normal,
+                            // the higher of the two values picks the slice: up to 130/90 Moderate
+                            // (so 110/85 and 125/70 too), up to 180/100 Border High, then High.
+                            // Ranges share their edges, and the earlier branch wins: 120/80 is
+                            // Normal, 130/90 is Moderate.
                             if ((dsys) < 90 || (ddia) < 60)
                             {
                                 mod1 = mod1 + 1;
@@ -182,11 +184,11 @@ namespace DalnoLio
                             {
                                 mid1 = mid1 + 1;
                             }
-                            else if ((dsys >= 120 && dsys <= 130) && (ddia >= 80 && ddia <= 90))
+                            else if (dsys <= 130 && ddia <= 90)
                             {
                                 mod1 = mod1 + 1;
                             }
-                            else if ((dsys >= 130 && dsys <= 180) && (ddia >= 90 && ddia <= 100))
+                            else if (dsys <= 180 && ddia <= 100)
                             {
                                 hmod1 = hmod1 + 1;
                             }
@@ -200,8 +202,7 @@ namespace DalnoLio
 
                         // Each share is rounded on its own with Math.Round, which rounds halves to
                         // even, so 1 reading in 8 (12.5) becomes 12 and 1 in 3 (33.33) becomes 33.
-                        // Three slices of 33 add up to 99, and readings that matched no branch
-                        // still count in tot1, so the shares need not reach 100.
+                        // Three slices of 33 add up to 99, so the shares need not reach 100.
                         mod = mod1 * 100 / tot1;
                         mod = Math.Round(mod);
                         mid = mid1 * 100 / tot1;

@@ -83,6 +83,7 @@ namespace DalnoLio
                     else
                     {
                         {
+                            bIsStringValid = false;
                             byte[] ba = { serialCheckSum };
                             var hexString = BitConverter.ToString(ba);
                             hexString = hexString.Replace("-", "").ToLower();
@@ -101,8 +102,6 @@ namespace DalnoLio
                                 + " Invalid checksum : 0x" + hexString.ToString()
                                 + " ,Calculated Checksum : 0x" + hexStringa.ToString());
                             wline.Close();
-
-                            bIsStringValid = false;
                         }
                     }
                 }
@@ -177,6 +176,7 @@ namespace DalnoLio
                 {
                     if (chkbuffer.Length == 26)
                     {
+                        Array.Resize(ref chkbuffer, 27);
                         chkbuffer[26] = 0x7d;
                     }
                     // ASCII decoding turns each byte into one character, so dataBuffer.Length
@@ -273,6 +273,7 @@ namespace DalnoLio
                 label47.Text = "Invalid : 0";
                 label45.Text = "Total : 0";
                 int iRecCount = 0;
+                int intTries = 0;
                 intValid = 0;
                 intInvalid = 0;
                 intRejected = 0;
@@ -321,6 +322,11 @@ namespace DalnoLio
 
                 for (int i = 0; i < iRecCount; i++)
                 {
+                    // A record asked for ten times without a reply that parses ends the sync as a
+                    // communication problem.
+                    intTries = iRNo == i + 1 ? intTries + 1 : 1;
+                    if (intTries > 10)
+                        throw new TimeoutException();
                     iRNo = i + 1;
                     int j = i + 1;
                     lblRecord.Text = Program.strSCategory + " Record Count : " + j.ToString() + " of " + iRecCount.ToString();
@@ -346,7 +352,7 @@ namespace DalnoLio
                     {
                         bErrFlag = true;
                         // Stepping i back makes the next pass ask for the same record number
-                        // again, and no grid row is added. There is no retry count.
+                        // again, and no grid row is added.
                         i--;
                     }
 
@@ -601,7 +607,6 @@ namespace DalnoLio
                 pictureBox4.Visible = false;
                 spIO.Close();
                 label22.Text = "Sync >> Communication problem with meter. Sync process aborted.";
-                Thread.CurrentThread.Suspend();
                 btnHidePanel1.Enabled = true;
                 btnHidePanel.Enabled = true;
                 panel21.Enabled = true;
@@ -617,6 +622,7 @@ namespace DalnoLio
                     cmbSMode.Enabled = false;
                     label28.Enabled = false;
                 }
+                Thread.CurrentThread.Suspend();
             }
         }
         #endregion
@@ -639,6 +645,7 @@ namespace DalnoLio
                 label47.Text = "Invalid : 0";
                 label45.Text = "Total : 0";
                 int iRecCount = 0;
+                int intTries = 0;
                 intValid = 0;
                 intInvalid = 0;
                 intRejected = 0;
@@ -707,6 +714,11 @@ namespace DalnoLio
                     iRecCount = intSyncRecordCnt;
                 for (int i = 0; i < iRecCount; i++)
                 {
+                    // A record asked for ten times without a reply that parses ends the sync as a
+                    // communication problem.
+                    intTries = iRNo == i + 1 ? intTries + 1 : 1;
+                    if (intTries > 10)
+                        throw new TimeoutException();
                     iRNo = i + 1;
                     int j = i + 1;
                     lblRecord.Text = "Glucose Record Count : " + j.ToString() + " of " + iRecCount.ToString();

@@ -41,6 +41,7 @@ namespace DalnoLio
                 label45.Text = "Total : 0";
 
                 int liRecordCount = 0;
+                int liTries = 0;
                 intValid = 0;
                 intInvalid = 0;
                 intRejected = 0;
@@ -122,6 +123,11 @@ namespace DalnoLio
 
                 for (int liCntr = 0; liCntr < liRecordCount; liCntr++)
                 {
+                    // A record asked for ten times without a reply that parses ends the sync as a
+                    // communication problem.
+                    liTries = iRNo == liCntr + 1 ? liTries + 1 : 1;
+                    if (liTries > 10)
+                        throw new TimeoutException();
                     iRNo = liCntr + 1;
                     int i3 = liCntr + 1;
                     lblRecord.Text = "Hemoglobin Record Count : " + i3.ToString() + " of " + liRecordCount.ToString();
@@ -364,7 +370,7 @@ namespace DalnoLio
                                     try
                                     {
                                         liData2[liIndex2] = reader2.Read();
-                                        int hexValue = liData[liIndex2];
+                                        int hexValue = liData2[liIndex2];
                                         hexValue.ToString("X");
                                         string rstValue = char.ConvertFromUtf32(hexValue);
                                         lcData2 = lcData2 + rstValue;
@@ -424,6 +430,7 @@ namespace DalnoLio
                 label45.Text = "Total : 0";
 
                 int liRecordCount = 0;
+                int liTries = 0;
                 intValid = 0;
                 intInvalid = 0;
                 intRejected = 0;
@@ -490,6 +497,11 @@ namespace DalnoLio
 
                 for (int liCntr = 0; liCntr < liRecordCount; liCntr++)
                 {
+                    // A record asked for ten times without a reply that parses ends the sync as a
+                    // communication problem.
+                    liTries = iRNo == liCntr + 1 ? liTries + 1 : 1;
+                    if (liTries > 10)
+                        throw new TimeoutException();
                     iRNo = liCntr + 1;
                     int i3 = liCntr + 1;
                     lblRecord.Text = "Cholesterol Record Count : " + i3.ToString() + " of " + liRecordCount.ToString();
@@ -703,7 +715,7 @@ namespace DalnoLio
                                     try
                                     {
                                         liData2[liIndex2] = reader2.Read();
-                                        int hexValue = liData[liIndex2];
+                                        int hexValue = liData2[liIndex2];
                                         hexValue.ToString("X");
                                         string rstValue = char.ConvertFromUtf32(hexValue);
                                         lcData2 = lcData2 + rstValue;
@@ -763,6 +775,7 @@ namespace DalnoLio
                 label45.Text = "Total : 0";
 
                 int liRecordCount = 0;
+                int liTries = 0;
                 intValid = 0;
                 intInvalid = 0;
                 intRejected = 0;
@@ -831,6 +844,11 @@ namespace DalnoLio
 
                 for (int liCntr = 0; liCntr < liRecordCount; liCntr++)
                 {
+                    // A record asked for ten times without a reply that parses ends the sync as a
+                    // communication problem.
+                    liTries = iRNo == liCntr + 1 ? liTries + 1 : 1;
+                    if (liTries > 10)
+                        throw new TimeoutException();
                     iRNo = liCntr + 1;
                     int i3 = liCntr + 1;
                     lblRecord.Text = "Uric Acid Record Count : " + i3.ToString() + " of " + liRecordCount.ToString();
@@ -1045,7 +1063,7 @@ namespace DalnoLio
                                     try
                                     {
                                         liData2[liIndex2] = reader2.Read();
-                                        int hexValue = liData[liIndex2];
+                                        int hexValue = liData2[liIndex2];
                                         hexValue.ToString("X");
                                         string rstValue = char.ConvertFromUtf32(hexValue);
                                         lcData2 = lcData2 + rstValue;
