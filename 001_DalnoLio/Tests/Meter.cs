@@ -102,7 +102,7 @@ namespace DalnoLio.Tests
             Get<ComboBox>("cmbSCategory").SelectedItem = category;
             Get<ComboBox>("cmbComport").Text = port;
             Get<Button>("btnDataSync").PerformClick();
-            Thread worker = (Thread)typeof(frmMain).GetField("t", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Thread worker = (Thread)typeof(frmMain).GetField("syncThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Stopwatch watch = Stopwatch.StartNew();
             while ((worker.ThreadState & (System.Threading.ThreadState.Stopped | System.Threading.ThreadState.Suspended)) == 0 && watch.Elapsed.TotalSeconds < 60)
             {

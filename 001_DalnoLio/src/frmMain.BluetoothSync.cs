@@ -42,8 +42,8 @@ namespace DalnoLio
 
                 int liRecordCount = 0;
                 int liTries = 0;
-                intValid = 0;
-                intInvalid = 0;
+                intDuplicate = 0;
+                intNew = 0;
                 intRejected = 0;
                 // The grid and the three counters are cleared, so each sync shows only this run's
                 // records.
@@ -321,19 +321,17 @@ namespace DalnoLio
                                 dax.Fill(dsx);
                                 if (dsx.Tables[0].Rows.Count > 0)
                                 {
-                                    // intValid counts duplicates (label44) and intInvalid counts
-                                    // new rows (label49). The names are used here as they stand.
-                                    intValid++;
+                                    intDuplicate++;
                                     dgSync.Rows[liCntr].ReadOnly = true;
                                     dgSync.Rows[liCntr].DefaultCellStyle.BackColor = Color.Orange;
-                                    label44.Text = "Duplicate : " + intValid.ToString();
+                                    label44.Text = "Duplicate : " + intDuplicate.ToString();
                                     dgSync[6, liCntr].Value = "1";
                                 }
                                 else
                                 {
-                                    intInvalid++;
+                                    intNew++;
                                     dgSync.Rows[liCntr].DefaultCellStyle.BackColor = Color.LightGreen;
-                                    label49.Text = "New : " + intInvalid.ToString();
+                                    label49.Text = "New : " + intNew.ToString();
                                     dgSync[6, liCntr].Value = "0";
                                 }
                             }
@@ -399,8 +397,8 @@ namespace DalnoLio
                     }
                 }
 
-                label44.Text = "Duplicate : " + intValid.ToString();
-                label49.Text = "New : " + intInvalid.ToString();
+                label44.Text = "Duplicate : " + intDuplicate.ToString();
+                label49.Text = "New : " + intNew.ToString();
 
 
             }
@@ -431,8 +429,8 @@ namespace DalnoLio
 
                 int liRecordCount = 0;
                 int liTries = 0;
-                intValid = 0;
-                intInvalid = 0;
+                intDuplicate = 0;
+                intNew = 0;
                 intRejected = 0;
                 dgSync.RowCount = 0;
                 NetworkStream stream = blueClient.GetStream();
@@ -670,17 +668,17 @@ namespace DalnoLio
                                 dax.Fill(dsx);
                                 if (dsx.Tables[0].Rows.Count > 0)
                                 {
-                                    intValid++;
+                                    intDuplicate++;
                                     dgSync.Rows[liCntr].ReadOnly = true;
                                     dgSync.Rows[liCntr].DefaultCellStyle.BackColor = Color.Orange;
-                                    label44.Text = "Duplicate : " + intValid.ToString();
+                                    label44.Text = "Duplicate : " + intDuplicate.ToString();
                                     dgSync[6, liCntr].Value = "1";
                                 }
                                 else
                                 {
-                                    intInvalid++;
+                                    intNew++;
                                     dgSync.Rows[liCntr].DefaultCellStyle.BackColor = Color.LightGreen;
-                                    label49.Text = "New : " + intInvalid.ToString();
+                                    label49.Text = "New : " + intNew.ToString();
                                     dgSync[6, liCntr].Value = "0";
                                 }
                             }
@@ -744,8 +742,8 @@ namespace DalnoLio
                     }
                 }
 
-                label44.Text = "Duplicate : " + intValid.ToString();
-                label49.Text = "New : " + intInvalid.ToString();
+                label44.Text = "Duplicate : " + intDuplicate.ToString();
+                label49.Text = "New : " + intNew.ToString();
 
 
             }
@@ -776,8 +774,8 @@ namespace DalnoLio
 
                 int liRecordCount = 0;
                 int liTries = 0;
-                intValid = 0;
-                intInvalid = 0;
+                intDuplicate = 0;
+                intNew = 0;
                 intRejected = 0;
                 dgSync.RowCount = 0;
                 NetworkStream stream = blueClient.GetStream();
@@ -1018,17 +1016,17 @@ namespace DalnoLio
                                 dax.Fill(dsx);
                                 if (dsx.Tables[0].Rows.Count > 0)
                                 {
-                                    intValid++;
+                                    intDuplicate++;
                                     dgSync.Rows[liCntr].ReadOnly = true;
                                     dgSync.Rows[liCntr].DefaultCellStyle.BackColor = Color.Orange;
-                                    label44.Text = "Duplicate : " + intValid.ToString();
+                                    label44.Text = "Duplicate : " + intDuplicate.ToString();
                                     dgSync[6, liCntr].Value = "1";
                                 }
                                 else
                                 {
-                                    intInvalid++;
+                                    intNew++;
                                     dgSync.Rows[liCntr].DefaultCellStyle.BackColor = Color.LightGreen;
-                                    label49.Text = "New : " + intInvalid.ToString();
+                                    label49.Text = "New : " + intNew.ToString();
                                     dgSync[6, liCntr].Value = "0";
                                 }
                             }
@@ -1092,8 +1090,8 @@ namespace DalnoLio
                     }
                 }
 
-                label44.Text = "Duplicate : " + intValid.ToString();
-                label49.Text = "New : " + intInvalid.ToString();
+                label44.Text = "Duplicate : " + intDuplicate.ToString();
+                label49.Text = "New : " + intNew.ToString();
 
 
             }

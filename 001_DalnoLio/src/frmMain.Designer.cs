@@ -905,12 +905,12 @@ namespace DalnoLio
         private int intUserFlag;
         private System.Drawing.StringFormat strFormat;
         private int intSImport;
-        private int intValid;
-        private int intInvalid;
+        private int intDuplicate;
+        private int intNew;
         private int intRejected;
         private int iRNo;
         private int intSyncRecordCnt;
-        private System.Threading.Thread t;
+        private System.Threading.Thread syncThread;
         private int intPrFlag;
         private int iniinti;
         private int intCn;

@@ -274,8 +274,8 @@ namespace DalnoLio
                 label45.Text = "Total : 0";
                 int iRecCount = 0;
                 int intTries = 0;
-                intValid = 0;
-                intInvalid = 0;
+                intDuplicate = 0;
+                intNew = 0;
                 intRejected = 0;
                 dgSync.RowCount = 0;
 
@@ -547,23 +547,22 @@ namespace DalnoLio
                                 oleDA.SelectCommand.Parameters.AddWithValue("@Data1", iValue1);
                                 oleDA.Fill(ds);
 
-                                // A matching row means a duplicate. intValid counts duplicates and
-                                // intInvalid counts new records.
+                                // A matching row means a duplicate.
                                 if (ds.Tables[0].Rows.Count > 0)
                                 {
-                                    intValid++;
+                                    intDuplicate++;
                                     dgSync.Rows[i].ReadOnly = true;
                                     dgSync.Rows[i].DefaultCellStyle.BackColor = Color.Orange;
 
-                                    label44.Text = "Duplicate : " + intValid.ToString();
+                                    label44.Text = "Duplicate : " + intDuplicate.ToString();
                                     dgSync[6, i].Value = "1";
 
                                 }
                                 else
                                 {
-                                    intInvalid++;
+                                    intNew++;
                                     dgSync.Rows[i].DefaultCellStyle.BackColor = Color.LightGreen;
-                                    label49.Text = "New : " + intInvalid.ToString();
+                                    label49.Text = "New : " + intNew.ToString();
                                     dgSync[6, i].Value = "0";
                                 }
                             }
@@ -592,8 +591,8 @@ namespace DalnoLio
                 // This point is reached only after every record has been fetched.
                 spIO.Close();
                 label22.Text = "Sync >>";
-                label44.Text = "Duplicate : " + intValid.ToString();
-                label49.Text = "New : " + intInvalid.ToString();
+                label44.Text = "Duplicate : " + intDuplicate.ToString();
+                label49.Text = "New : " + intNew.ToString();
                 pictureBox4.Visible = false;
                 pnlNew.Visible = true;
                 pnlNew.BringToFront();
@@ -646,8 +645,8 @@ namespace DalnoLio
                 label45.Text = "Total : 0";
                 int iRecCount = 0;
                 int intTries = 0;
-                intValid = 0;
-                intInvalid = 0;
+                intDuplicate = 0;
+                intNew = 0;
                 intRejected = 0;
                 dgSync.RowCount = 0;
 
@@ -889,19 +888,19 @@ namespace DalnoLio
 
                                 if (ds.Tables[0].Rows.Count > 0)
                                 {
-                                    intValid++;
+                                    intDuplicate++;
                                     dgSync.Rows[i].ReadOnly = true;
                                     dgSync.Rows[i].DefaultCellStyle.BackColor = Color.Orange;
 
-                                    label44.Text = "Duplicate : " + intValid.ToString();
+                                    label44.Text = "Duplicate : " + intDuplicate.ToString();
                                     dgSync[6, i].Value = "1";
 
                                 }
                                 else
                                 {
-                                    intInvalid++;
+                                    intNew++;
                                     dgSync.Rows[i].DefaultCellStyle.BackColor = Color.LightGreen;
-                                    label49.Text = "New : " + intInvalid.ToString();
+                                    label49.Text = "New : " + intNew.ToString();
                                     dgSync[6, i].Value = "0";
                                 }
                             }
@@ -963,8 +962,8 @@ namespace DalnoLio
                     }
                 }
 
-                label44.Text = "Duplicate : " + intValid.ToString();
-                label49.Text = "New : " + intInvalid.ToString();
+                label44.Text = "Duplicate : " + intDuplicate.ToString();
+                label49.Text = "New : " + intNew.ToString();
             }
             catch (Exception ex)
             {

@@ -182,9 +182,9 @@ namespace DalnoLio
             }
             if (reader != null)
             {
-                t = new System.Threading.Thread(reader);
-                t.IsBackground = true;
-                t.Start();
+                syncThread = new System.Threading.Thread(reader);
+                syncThread.IsBackground = true;
+                syncThread.Start();
             }
         }
 
