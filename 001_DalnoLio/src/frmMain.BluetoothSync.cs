@@ -75,9 +75,8 @@ namespace DalnoLio
                                 // the empty catch swallows it, and the index still advances toward
                                 // the cap.
                                 liData[liIndex] = reader.Read();
-                                int hexValue = liData[liIndex];
-                                hexValue.ToString("X");
-                                string rstValue = char.ConvertFromUtf32(hexValue);
+                                int liCharCode = liData[liIndex];
+                                string rstValue = char.ConvertFromUtf32(liCharCode);
                                 lcData = lcData + rstValue;
                                 if (rstValue == "#")
                                 {
@@ -102,15 +101,10 @@ namespace DalnoLio
                     }
                 }
 
-                string lcResponse = lcData;
-                string lcDataValue = lcResponse;
-                string[] words;
                 // The count is the text before the first '#' with two leading characters dropped.
                 // For example, two prefix characters followed by "12" give 12. A reply of fewer
                 // than two characters makes Substring throw, and the whole sync aborts.
-                words = lcDataValue.Split('#');
-                string lcMessage = words[0].ToString();
-                lcMessage = lcMessage.Substring(2);
+                string lcMessage = lcData.Split('#')[0].Substring(2);
                 liRecordCount = Convert.ToInt32(lcMessage);
                 lblRecord.Text = "Hemoglobin Total Record Count : " + liRecordCount.ToString();
                 // label45 shows the meter's full count. The loop below is capped at
@@ -150,9 +144,8 @@ namespace DalnoLio
                                 try
                                 {
                                     liData1[liIndex1] = reader1.Read();
-                                    int hexValue = liData1[liIndex1];
-                                    hexValue.ToString("X");
-                                    string rstValue = char.ConvertFromUtf32(hexValue);
+                                    int liCharCode = liData1[liIndex1];
+                                    string rstValue = char.ConvertFromUtf32(liCharCode);
                                     lcData1 = lcData1 + rstValue;
                                     if (rstValue == "#")
                                     {
@@ -175,11 +168,9 @@ namespace DalnoLio
                         }
                     }
 
-                    string lcResponse1 = lcData1;
-
-                    if (lcResponse1 == "") llSkipRecord = true;
+                    if (lcData1 == "") llSkipRecord = true;
                     int liResponseLength = 22;
-                    if (lcResponse1.Length < liResponseLength)
+                    if (lcData1.Length < liResponseLength)
                     {
                         llSkipRecord = true;
                         // A reply shorter than 22 characters is not counted: the index steps back,
@@ -202,36 +193,24 @@ namespace DalnoLio
                     {
                         try
                         {
-                            string lcData1a = lcResponse1;
-                            string[] words1;
-                            words1 = lcData1a.Split('#');
-                            string lcData1b = words1[0].ToString();
-                            string[] words2;
-                            words2 = lcData1b.Split(',');
-                            lcRecordField1 = words2[0].ToString();
+                            string[] words1 = lcData1.Split('#');
+                            string[] words2 = words1[0].Split(',');
                             // The first two characters of the first comma field are dropped. The
                             // rest is the reading's digits.
-                            lcRecordField1 = lcRecordField1.Substring(2);
+                            lcRecordField1 = words2[0].Substring(2);
                             // words2[2] is a run of two-digit groups. From position 0 they are
                             // field5, field4, field3, field6 and field7. For example "2403151030"
                             // gives field5 "24", field4 "03", field3 "15", field6 "10" and field7
                             // "30".
-                            lcRecordField3 = words2[2].ToString();
-                            lcRecordField3 = lcRecordField3.Substring(4, 2);
-                            lcRecordField4 = words2[2].ToString();
-                            lcRecordField4 = lcRecordField4.Substring(2, 2);
-                            lcRecordField5 = words2[2].ToString();
-                            lcRecordField5 = lcRecordField5.Substring(0, 2);
-                            lcRecordField6 = words2[2].ToString();
-                            lcRecordField6 = lcRecordField6.Substring(6, 2);
-                            lcRecordField7 = words2[2].ToString();
-                            lcRecordField7 = lcRecordField7.Substring(8, 2);
-                            string lsValue6 = lcRecordField1;
+                            lcRecordField3 = words2[2].Substring(4, 2);
+                            lcRecordField4 = words2[2].Substring(2, 2);
+                            lcRecordField5 = words2[2].Substring(0, 2);
+                            lcRecordField6 = words2[2].Substring(6, 2);
+                            lcRecordField7 = words2[2].Substring(8, 2);
                             // The last digit becomes the tenths place: "125" turns into "12.5". At
                             // least one character must remain after the prefix is dropped, or
                             // Insert throws and the record is retried.
-                            string temp6 = lsValue6.Insert(lsValue6.Length - 1, ".");
-                            lcRecordField1 = temp6.ToString();
+                            lcRecordField1 = lcRecordField1.Insert(lcRecordField1.Length - 1, ".");
 
                             if (lcRecordField6.Length == 1) lcRecordField1 = lcRecordField6;
                             if (lcRecordField7.Length == 1) lcRecordField1 = lcRecordField7;
@@ -368,9 +347,8 @@ namespace DalnoLio
                                     try
                                     {
                                         liData2[liIndex2] = reader2.Read();
-                                        int hexValue = liData2[liIndex2];
-                                        hexValue.ToString("X");
-                                        string rstValue = char.ConvertFromUtf32(hexValue);
+                                        int liCharCode = liData2[liIndex2];
+                                        string rstValue = char.ConvertFromUtf32(liCharCode);
                                         lcData2 = lcData2 + rstValue;
                                         if (rstValue == "#")
                                         {
@@ -452,9 +430,8 @@ namespace DalnoLio
                             try
                             {
                                 liData[liIndex] = reader.Read();
-                                int hexValue = liData[liIndex];
-                                hexValue.ToString("X");
-                                string rstValue = char.ConvertFromUtf32(hexValue);
+                                int liCharCode = liData[liIndex];
+                                string rstValue = char.ConvertFromUtf32(liCharCode);
                                 lcData = lcData + rstValue;
                                 if (rstValue == "#")
                                 {
@@ -477,12 +454,7 @@ namespace DalnoLio
                     }
                 }
 
-                string lcResponse = lcData;
-                string lcDataValue = lcResponse;
-                string[] words;
-                words = lcDataValue.Split('#');
-                string lcMessage = words[0].ToString();
-                lcMessage = lcMessage.Substring(2);
+                string lcMessage = lcData.Split('#')[0].Substring(2);
                 // A reply shorter than two characters before '#' makes Substring throw and aborts
                 // the whole sync.
                 liRecordCount = Convert.ToInt32(lcMessage);
@@ -522,9 +494,8 @@ namespace DalnoLio
                                 try
                                 {
                                     liData1[liIndex1] = reader1.Read();
-                                    int hexValue = liData1[liIndex1];
-                                    hexValue.ToString("X");
-                                    string rstValue = char.ConvertFromUtf32(hexValue);
+                                    int liCharCode = liData1[liIndex1];
+                                    string rstValue = char.ConvertFromUtf32(liCharCode);
                                     lcData1 = lcData1 + rstValue;
                                     if (rstValue == "#")
                                     {
@@ -547,11 +518,9 @@ namespace DalnoLio
                         }
                     }
 
-                    string lcResponse1 = lcData1;
-
-                    if (lcResponse1 == "") llSkipRecord = true;
+                    if (lcData1 == "") llSkipRecord = true;
                     int liResponseLength = 22;
-                    if (lcResponse1.Length < liResponseLength)
+                    if (lcData1.Length < liResponseLength)
                     {
                         llSkipRecord = true;
                         // A short or empty reply steps the index back, so the same record and grid
@@ -572,24 +541,14 @@ namespace DalnoLio
                     {
                         try
                         {
-                            string lcData1a = lcResponse1;
-                            string[] words1;
-                            words1 = lcData1a.Split('#');
-                            string lcData1b = words1[0].ToString();
-                            string[] words2;
-                            words2 = lcData1b.Split(',');
-                            lcRecordField1 = words2[0].ToString();
-                            lcRecordField1 = lcRecordField1.Substring(2);
-                            lcRecordField3 = words2[2].ToString();
-                            lcRecordField3 = lcRecordField3.Substring(4, 2);
-                            lcRecordField4 = words2[2].ToString();
-                            lcRecordField4 = lcRecordField4.Substring(2, 2);
-                            lcRecordField5 = words2[2].ToString();
-                            lcRecordField5 = lcRecordField5.Substring(0, 2);
-                            lcRecordField6 = words2[2].ToString();
-                            lcRecordField6 = lcRecordField6.Substring(6, 2);
-                            lcRecordField7 = words2[2].ToString();
-                            lcRecordField7 = lcRecordField7.Substring(8, 2);
+                            string[] words1 = lcData1.Split('#');
+                            string[] words2 = words1[0].Split(',');
+                            lcRecordField1 = words2[0].Substring(2);
+                            lcRecordField3 = words2[2].Substring(4, 2);
+                            lcRecordField4 = words2[2].Substring(2, 2);
+                            lcRecordField5 = words2[2].Substring(0, 2);
+                            lcRecordField6 = words2[2].Substring(6, 2);
+                            lcRecordField7 = words2[2].Substring(8, 2);
 
                             // No decimal point is inserted here, unlike hemoglobin and uric acid.
                             // The value must stay an integer for the Convert.ToInt32 in the lookup
@@ -713,9 +672,8 @@ namespace DalnoLio
                                     try
                                     {
                                         liData2[liIndex2] = reader2.Read();
-                                        int hexValue = liData2[liIndex2];
-                                        hexValue.ToString("X");
-                                        string rstValue = char.ConvertFromUtf32(hexValue);
+                                        int liCharCode = liData2[liIndex2];
+                                        string rstValue = char.ConvertFromUtf32(liCharCode);
                                         lcData2 = lcData2 + rstValue;
                                         if (rstValue == "#")
                                         {
@@ -797,9 +755,8 @@ namespace DalnoLio
                             try
                             {
                                 liData[liIndex] = reader.Read();
-                                int hexValue = liData[liIndex];
-                                hexValue.ToString("X");
-                                string rstValue = char.ConvertFromUtf32(hexValue);
+                                int liCharCode = liData[liIndex];
+                                string rstValue = char.ConvertFromUtf32(liCharCode);
                                 lcData = lcData + rstValue;
                                 if (rstValue == "#")
                                 {
@@ -822,12 +779,7 @@ namespace DalnoLio
                     }
                 }
 
-                string lcResponse = lcData;
-                string lcDataValue = lcResponse;
-                string[] words;
-                words = lcDataValue.Split('#');
-                string lcMessage = words[0].ToString();
-                lcMessage = lcMessage.Substring(2);
+                string lcMessage = lcData.Split('#')[0].Substring(2);
                 // A reply shorter than two characters before '#' makes Substring throw and aborts
                 // the whole sync.
                 liRecordCount = Convert.ToInt32(lcMessage);
@@ -869,9 +821,8 @@ namespace DalnoLio
                                 try
                                 {
                                     liData1[liIndex1] = reader1.Read();
-                                    int hexValue = liData1[liIndex1];
-                                    hexValue.ToString("X");
-                                    string rstValue = char.ConvertFromUtf32(hexValue);
+                                    int liCharCode = liData1[liIndex1];
+                                    string rstValue = char.ConvertFromUtf32(liCharCode);
                                     lcData1 = lcData1 + rstValue;
                                     if (rstValue == "#")
                                     {
@@ -894,11 +845,9 @@ namespace DalnoLio
                         }
                     }
 
-                    string lcResponse1 = lcData1;
-
-                    if (lcResponse1 == "") llSkipRecord = true;
+                    if (lcData1 == "") llSkipRecord = true;
                     int liResponseLength = 22;
-                    if (lcResponse1.Length < liResponseLength)
+                    if (lcData1.Length < liResponseLength)
                     {
                         llSkipRecord = true;
                         // A short or empty reply steps the index back, so the same record and grid
@@ -919,29 +868,17 @@ namespace DalnoLio
                     {
                         try
                         {
-                            string lcData1a = lcResponse1;
-                            string[] words1;
-                            words1 = lcData1a.Split('#');
-                            string lcData1b = words1[0].ToString();
-                            string[] words2;
-                            words2 = lcData1b.Split(',');
-                            lcRecordField1 = words2[0].ToString();
-                            lcRecordField1 = lcRecordField1.Substring(2);
-                            lcRecordField3 = words2[2].ToString();
-                            lcRecordField3 = lcRecordField3.Substring(4, 2);
-                            lcRecordField4 = words2[2].ToString();
-                            lcRecordField4 = lcRecordField4.Substring(2, 2);
-                            lcRecordField5 = words2[2].ToString();
-                            lcRecordField5 = lcRecordField5.Substring(0, 2);
-                            lcRecordField6 = words2[2].ToString();
-                            lcRecordField6 = lcRecordField6.Substring(6, 2);
-                            lcRecordField7 = words2[2].ToString();
-                            lcRecordField7 = lcRecordField7.Substring(8, 2);
-                            string lsValue6 = lcRecordField1;
+                            string[] words1 = lcData1.Split('#');
+                            string[] words2 = words1[0].Split(',');
+                            lcRecordField1 = words2[0].Substring(2);
+                            lcRecordField3 = words2[2].Substring(4, 2);
+                            lcRecordField4 = words2[2].Substring(2, 2);
+                            lcRecordField5 = words2[2].Substring(0, 2);
+                            lcRecordField6 = words2[2].Substring(6, 2);
+                            lcRecordField7 = words2[2].Substring(8, 2);
                             // The last digit becomes the tenths place: "85" turns into "8.5". At
                             // least one digit must follow the two-character prefix.
-                            string temp6 = lsValue6.Insert(lsValue6.Length - 1, ".");
-                            lcRecordField1 = temp6.ToString();
+                            lcRecordField1 = lcRecordField1.Insert(lcRecordField1.Length - 1, ".");
 
                             if (lcRecordField6.Length == 1) lcRecordField1 = lcRecordField6;
                             if (lcRecordField7.Length == 1) lcRecordField1 = lcRecordField7;
@@ -1061,9 +998,8 @@ namespace DalnoLio
                                     try
                                     {
                                         liData2[liIndex2] = reader2.Read();
-                                        int hexValue = liData2[liIndex2];
-                                        hexValue.ToString("X");
-                                        string rstValue = char.ConvertFromUtf32(hexValue);
+                                        int liCharCode = liData2[liIndex2];
+                                        string rstValue = char.ConvertFromUtf32(liCharCode);
                                         lcData2 = lcData2 + rstValue;
                                         if (rstValue == "#")
                                         {

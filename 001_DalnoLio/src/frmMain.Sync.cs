@@ -34,7 +34,6 @@ namespace DalnoLio
             {
                 int count;
                 byte checkSum = 0;
-                string test = recordByteArray.Length.ToString();
                 // A reply shorter than StringLength counts as invalid. The loop bound also stops
                 // at the array end.
                 if (recordByteArray.Length >= StringLength)
@@ -76,8 +75,8 @@ namespace DalnoLio
                             wline = File.AppendText(Program.strFName + "//log.txt");
 
                         wline.WriteLine("Record No : " + iRNo.ToString() + " "
-                            + " Valid checksum : 0x" + hexString.ToString()
-                            + " ,Calculated checksum : 0x" + hexStringa.ToString());
+                            + " Valid checksum : 0x" + hexString
+                            + " ,Calculated checksum : 0x" + hexStringa);
                         wline.Close();
                     }
                     else
@@ -99,8 +98,8 @@ namespace DalnoLio
                                 wline = File.AppendText(Program.strFName + "//log.txt");
 
                             wline.WriteLine("Record No : " + iRNo.ToString() + " "
-                                + " Invalid checksum : 0x" + hexString.ToString()
-                                + " ,Calculated Checksum : 0x" + hexStringa.ToString());
+                                + " Invalid checksum : 0x" + hexString
+                                + " ,Calculated Checksum : 0x" + hexStringa);
                             wline.Close();
                         }
                     }
@@ -143,7 +142,7 @@ namespace DalnoLio
                     int count = spIO.Read(bybuffer, 0, bybuffer.Length);
                     for (int i = 0; i < bybuffer.Length; i++)
                     {
-                        buffer.Add((bybuffer[i]));
+                        buffer.Add(bybuffer[i]);
                     }
                     if (count == 0)
                     {
@@ -309,12 +308,9 @@ namespace DalnoLio
                 spIO.Write(bySCount, 0, 5);
                 string strRCount = ReceiveData();
 
-                string strTemp = strRCount;
-                string[] strTemp1 = strTemp.Split('#');
-                string strT1 = strTemp1[0].ToString();
                 // The count is the text before '#' without its first two characters. For example,
                 // "xx12#" gives 12.
-                strT1 = strT1.Substring(2);
+                string strT1 = strRCount.Split('#')[0].Substring(2);
 
                 iRecCount = Convert.ToInt32(strT1);
                 lblRecord.Text = Program.strSCategory + " Record Count : " + iRecCount.ToString();
@@ -374,58 +370,42 @@ namespace DalnoLio
                                 // other categories use field 2 for the stamp and keep strResult1
                                 // at "0".
                                 string[] strRecord = rData.Split('#');
-                                string strR = strRecord[0].ToString();
+                                string strR = strRecord[0];
                                 string[] strRecord1 = strR.Split(',');
-                                strResult = strRecord1[0].ToString();
-                                strResult = strResult.Substring(2);
-                                strResult1 = strRecord1[1].ToString();
+                                strResult = strRecord1[0].Substring(2);
+                                strResult1 = strRecord1[1];
 
-                                string strDT6 = strRecord1[3].ToString();
-                                strDT = strDT6;
-                                strDT = strDT.Substring(4, 2);
-                                strDT1 = strDT6;
-                                strDT1 = strDT1.Substring(2, 2);
-                                strDT2 = strDT6;
-                                strDT2 = strDT2.Substring(0, 2);
-                                strDT3 = strDT6;
-                                strDT3 = strDT3.Substring(6, 2);
-                                strDT4 = strDT6;
-                                strDT4 = strDT4.Substring(8, 2);
+                                string strDT6 = strRecord1[3];
+                                strDT = strDT6.Substring(4, 2);
+                                strDT1 = strDT6.Substring(2, 2);
+                                strDT2 = strDT6.Substring(0, 2);
+                                strDT3 = strDT6.Substring(6, 2);
+                                strDT4 = strDT6.Substring(8, 2);
                             }
                             else
                             {
                                 string[] strRecord = rData.Split('#');
-                                string strR = strRecord[0].ToString();
+                                string strR = strRecord[0];
                                 string[] strRecord1 = strR.Split(',');
-                                strResult = strRecord1[0].ToString();
-                                strResult = strResult.Substring(2);
+                                strResult = strRecord1[0].Substring(2);
 
-                                string strDT6 = strRecord1[2].ToString();
-                                strDT = strDT6;
-                                strDT = strDT.Substring(4, 2);
-                                strDT1 = strDT6;
-                                strDT1 = strDT1.Substring(2, 2);
-                                strDT2 = strDT6;
-                                strDT2 = strDT2.Substring(0, 2);
-                                strDT3 = strDT6;
-                                strDT3 = strDT3.Substring(6, 2);
-                                strDT4 = strDT6;
-                                strDT4 = strDT4.Substring(8, 2);
+                                string strDT6 = strRecord1[2];
+                                strDT = strDT6.Substring(4, 2);
+                                strDT1 = strDT6.Substring(2, 2);
+                                strDT2 = strDT6.Substring(0, 2);
+                                strDT3 = strDT6.Substring(6, 2);
+                                strDT4 = strDT6.Substring(8, 2);
                             }
                             if (Program.strSCategory == "Uric Acid")
                             {
-                                string strUA = strResult;
                                 // These categories arrive without a decimal point, so one is put
                                 // before the last digit. For example, "65" becomes "6.5", which is
                                 // then checked against the range.
-                                string ss = strUA.Insert(strUA.Length - 1, ".");
-                                strResult = ss.ToString();
+                                strResult = strResult.Insert(strResult.Length - 1, ".");
                             }
                             if (Program.strSCategory == "Hemoglobin")
                             {
-                                string strUA = strResult;
-                                string ss = strUA.Insert(strUA.Length - 1, ".");
-                                strResult = ss.ToString();
+                                strResult = strResult.Insert(strResult.Length - 1, ".");
                             }
                             if (strDT3.Length == 1)
                                 strResult = strDT3;
@@ -447,12 +427,12 @@ namespace DalnoLio
                             // below retries the same record.
                             iValue1 = Convert.ToDouble(strResult1);
                             // The date and time parts are converted only to prove they are
-                            // numeric; the resulting integers are not used.
-                            int icnt = Convert.ToInt32(strDT);
-                            int icnt1 = Convert.ToInt32(strDT1);
-                            int icnt2 = Convert.ToInt32(strDT2);
-                            int icnt3 = Convert.ToInt32(strDT3);
-                            int icnt4 = Convert.ToInt32(strDT4);
+                            // numeric.
+                            Convert.ToInt32(strDT);
+                            Convert.ToInt32(strDT1);
+                            Convert.ToInt32(strDT2);
+                            Convert.ToInt32(strDT3);
+                            Convert.ToInt32(strDT4);
                         }
                         catch (Exception ex)
                         {
@@ -676,13 +656,12 @@ namespace DalnoLio
                             {
                                 words1[i1] = sr.Read();
                                 int iAA = words1[i1];
-                                iAA.ToString("X");
                                 string ss1 = char.ConvertFromUtf32(iAA);
                                 sdata1 += ss1;
                                 if (ss1 == "#")
                                     break;
                             }
-                            catch (Exception eaa)
+                            catch (Exception)
                             {
                             }
 
@@ -693,16 +672,12 @@ namespace DalnoLio
                         }
                         break;
                     }
-                    catch (Exception ekk)
+                    catch (Exception)
                     {
                     }
                 }
 
-                string strRCount = sdata1;
-                string strTemp = strRCount;
-                string[] strTemp1 = strTemp.Split('#');
-                string strT1 = strTemp1[0].ToString();
-                strT1 = strT1.Substring(2);
+                string strT1 = sdata1.Split('#')[0].Substring(2);
 
                 iRecCount = Convert.ToInt32(strT1);
                 lblRecord.Text = "Glucose Total Record Count : " + iRecCount.ToString();
@@ -730,7 +705,7 @@ namespace DalnoLio
                     strCom.Write(byRecord, 0, 5);
 
                     int k = 0;
-                    string sdata = "";
+                    string rData = "";
                     Thread.Sleep(300);
                     sr1.BaseStream.ReadTimeout = 300;
                     for (int kk = 0; kk < 5; kk++)
@@ -743,13 +718,12 @@ namespace DalnoLio
                                 {
                                     words[k] = sr1.Read();
                                     int iSValue = words[k];
-                                    iSValue.ToString("X");
                                     string ss = char.ConvertFromUtf32(iSValue);
-                                    sdata += ss;
+                                    rData += ss;
                                     if (ss == "#")
                                         break;
                                 }
-                                catch (Exception ee)
+                                catch (Exception)
                                 {
                                 }
 
@@ -760,13 +734,11 @@ namespace DalnoLio
                             }
                             break;
                         }
-                        catch (Exception ek)
+                        catch (Exception)
                         {
                         }
 
                     }
-
-                    string rData = sdata;
 
                     if (rData == "")
                         bErrFlag = true;
@@ -792,22 +764,16 @@ namespace DalnoLio
                         {
                             
                             string[] strRecord = rData.Split('#');
-                            string strR = strRecord[0].ToString();
+                            string strR = strRecord[0];
                             string[] strRecord1 = strR.Split(',');
-                            strResult = strRecord1[0].ToString();
-                            strResult = strResult.Substring(2);
+                            strResult = strRecord1[0].Substring(2);
 
-                            string strDT6 = strRecord1[2].ToString();
-                            strDT = strDT6;
-                            strDT = strDT.Substring(4, 2);
-                            strDT1 = strDT6;
-                            strDT1 = strDT1.Substring(2, 2);
-                            strDT2 = strDT6;
-                            strDT2 = strDT2.Substring(0, 2);
-                            strDT3 = strDT6;
-                            strDT3 = strDT3.Substring(6, 2);
-                            strDT4 = strDT6;
-                            strDT4 = strDT4.Substring(8, 2);
+                            string strDT6 = strRecord1[2];
+                            strDT = strDT6.Substring(4, 2);
+                            strDT1 = strDT6.Substring(2, 2);
+                            strDT2 = strDT6.Substring(0, 2);
+                            strDT3 = strDT6.Substring(6, 2);
+                            strDT4 = strDT6.Substring(8, 2);
 
                             if (strDT3.Length == 1)
                                 strResult = strDT3;
@@ -824,12 +790,12 @@ namespace DalnoLio
 
                             //Data Filed Range Validation
                             iValue = Convert.ToDouble(strResult);
-                            double iValue1 = Convert.ToDouble(strResult1);
-                            int icnt = Convert.ToInt32(strDT);
-                            int icnt1 = Convert.ToInt32(strDT1);
-                            int icnt2 = Convert.ToInt32(strDT2);
-                            int icnt3 = Convert.ToInt32(strDT3);
-                            int icnt4 = Convert.ToInt32(strDT4);
+                            Convert.ToDouble(strResult1);
+                            Convert.ToInt32(strDT);
+                            Convert.ToInt32(strDT1);
+                            Convert.ToInt32(strDT2);
+                            Convert.ToInt32(strDT3);
+                            Convert.ToInt32(strDT4);
                         }
                         catch (Exception ex)
                         {
@@ -934,13 +900,12 @@ namespace DalnoLio
                                     {
                                         words12[k1] = sr12.Read();
                                         int iSValue1 = words12[k1];
-                                        iSValue1.ToString("X");
                                         string ss1 = char.ConvertFromUtf32(iSValue1);
                                         sdata12 += ss1;
                                         if (ss1 == "#")
                                             break;
                                     }
-                                    catch (Exception ee)
+                                    catch (Exception)
                                     {
                                     }
 
@@ -953,7 +918,7 @@ namespace DalnoLio
                                 }
                                 break;
                             }
-                            catch (Exception ek)
+                            catch (Exception)
                             {
                             }
 
