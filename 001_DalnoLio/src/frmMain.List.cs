@@ -207,7 +207,6 @@ namespace DalnoLio
 
                 DataGridViewCheckBoxColumn Select = new DataGridViewCheckBoxColumn();
                 {
-                    CheckBox cb = new CheckBox();
                     Select.HeaderText = "Select All";
                     Select.Width = 70;
                     Select.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -513,7 +512,6 @@ namespace DalnoLio
 
                 DataGridViewCheckBoxColumn Select = new DataGridViewCheckBoxColumn();
                 {
-                    CheckBox cb = new CheckBox();
                     Select.HeaderText = "Select All";
                     Select.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
                     Select.Width = 70;
