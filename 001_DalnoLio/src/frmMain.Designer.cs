@@ -74,7 +74,7 @@ namespace DalnoLio
             this.lblRecord = new System.Windows.Forms.Label();
             this.lblDataMessage = new System.Windows.Forms.Label();
             this.dgSync = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewCheckBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Result1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -466,7 +466,7 @@ namespace DalnoLio
             this.dgSync.AllowUserToAddRows = false;
             this.dgSync.AllowUserToDeleteRows = false;
             this.dgSync.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn1,
+            this.dataGridViewCheckBoxColumn1,
             this.dataGridViewTextBoxColumn2,
             this.dataGridViewTextBoxColumn3,
             this.Result1,
@@ -478,11 +478,11 @@ namespace DalnoLio
             this.dgSync.RowHeadersVisible = false;
             this.dgSync.Size = new System.Drawing.Size(890, 480);
             // 
-            // dataGridViewTextBoxColumn1
+            // dataGridViewCheckBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn1.HeaderText = "Select";
-            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
-            this.dataGridViewTextBoxColumn1.Width = 60;
+            this.dataGridViewCheckBoxColumn1.HeaderText = "Select";
+            this.dataGridViewCheckBoxColumn1.Name = "dataGridViewCheckBoxColumn1";
+            this.dataGridViewCheckBoxColumn1.Width = 60;
             // 
             // dataGridViewTextBoxColumn2
             // 
@@ -847,7 +847,7 @@ namespace DalnoLio
         private System.Windows.Forms.TextBox textBox4;
         private System.Windows.Forms.Button button6;
         private System.Windows.Forms.Label label38;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
         private System.Windows.Forms.DataGridViewTextBoxColumn Result1;
