@@ -35,7 +35,7 @@ namespace DalnoLio
 
             // Day and month are zero-padded to two digits, so 7 becomes "07" while 12 stays "12".
             strD = txtDFrom.Value.Date.Day.ToString();
-            if (strD.ToString().Length == 1)
+            if (strD.Length == 1)
             {
                 day = "0" + txtDFrom.Value.Date.Day.ToString();
             }
@@ -45,7 +45,7 @@ namespace DalnoLio
             }
 
             strD = txtDFrom.Value.Date.Month.ToString();
-            if (strD.ToString().Length == 1)
+            if (strD.Length == 1)
             {
                 mon = "0" + txtDFrom.Value.Date.Month.ToString();
             }
@@ -57,7 +57,7 @@ namespace DalnoLio
             // Padding here only applies to a one-digit year. A four-digit year passes through
             // unchanged.
             strD = txtDFrom.Value.Date.Year.ToString();
-            if (strD.ToString().Length == 1)
+            if (strD.Length == 1)
             {
                 yrs = "0" + txtDFrom.Value.Date.Year.ToString();
             }
@@ -75,7 +75,7 @@ namespace DalnoLio
 
 
             strD1 = txtDTo.Value.Date.Day.ToString();
-            if (strD1.ToString().Length == 1)
+            if (strD1.Length == 1)
             {
                 day1 = "0" + txtDTo.Value.Date.Day.ToString();
             }
@@ -85,7 +85,7 @@ namespace DalnoLio
             }
 
             strD1 = txtDTo.Value.Date.Month.ToString();
-            if (strD1.ToString().Length == 1)
+            if (strD1.Length == 1)
             {
                 mon1 = "0" + txtDTo.Value.Date.Month.ToString();
             }
@@ -95,7 +95,7 @@ namespace DalnoLio
             }
 
             strD1 = txtDTo.Value.Date.Year.ToString();
-            if (strD1.ToString().Length == 1)
+            if (strD1.Length == 1)
             {
                 yrs1 = "0" + txtDTo.Value.Date.Year.ToString();
             }
@@ -176,7 +176,7 @@ namespace DalnoLio
                             // (so 110/85 and 125/70 too), up to 180/100 Border High, then High.
                             // Ranges share their edges, and the earlier branch wins: 120/80 is
                             // Normal, 130/90 is Moderate.
-                            if ((dsys) < 90 || (ddia) < 60)
+                            if (dsys < 90 || ddia < 60)
                             {
                                 mod1 = mod1 + 1;
                             }
