@@ -26,7 +26,7 @@ namespace DalnoLio
         /// </summary>
         private void funLineShow()
         {
-            string strQ = "", strUnit = "", strWeightUnit = "";
+            string strQ = "", strUnit = "", strBPUnit = "";
             // Only the first row of unitMaster is read. category1 picks the unit for the lab
             // meters ("mg" or "mmol") and category2 picks the unit for BP ("mmhg" or "kpa").
             strQ = "select category1,category2,userWeight,userHeight from unitMaster";
@@ -39,7 +39,7 @@ namespace DalnoLio
             if (dsUnit.Tables[0].Rows.Count > 0)
             {
                 strUnit = dsUnit.Tables[0].Rows[0]["category1"].ToString();
-                strWeightUnit = dsUnit.Tables[0].Rows[0]["category2"].ToString();
+                strBPUnit = dsUnit.Tables[0].Rows[0]["category2"].ToString();
             }
             // Builds the two range bounds as text for Access date literals, because they are
             // concatenated into the SQL rather than passed as parameters.
@@ -158,16 +158,16 @@ namespace DalnoLio
                             string strData = dsWeeklyMeter.Tables[0].Rows[ii]["Result"].ToString();
                             string strData1 = dsWeeklyMeter.Tables[0].Rows[ii]["Result1"].ToString();
 
-                            // Both values stay 0 when strWeightUnit is neither "mmhg" nor "kpa",
+                            // Both values stay 0 when strBPUnit is neither "mmhg" nor "kpa",
                             // so the plotted points sit at 0 while the marker colours below still
                             // use the real readings.
                             double dblResult = 0, dblResult1 = 0;
-                            if (strWeightUnit == "mmhg")
+                            if (strBPUnit == "mmhg")
                             {
                                 dblResult = Math.Round(Convert.ToDouble(strData), 1);
                                 dblResult1 = Math.Round(Convert.ToDouble(strData1), 1);
                             }
-                            if (strWeightUnit == "kpa")
+                            if (strBPUnit == "kpa")
                             {
                                 // Stored values are in mmHg; dividing by 7.5 gives kPa. For
                                 // example, 120 / 7.5 = 16.00 and 80 / 7.5 = 10.67.
@@ -286,13 +286,13 @@ namespace DalnoLio
                     this.chMeter.ChartAreas[0].AxisX.TitleFont = new Font("Trebuchet MS", 14, FontStyle.Bold);
                     this.chMeter.ChartAreas[0].AxisX.TitleForeColor = Color.FromArgb(26, 59, 105);
 
-                    // When strWeightUnit matches neither case, AxisY.Title is not assigned and
+                    // When strBPUnit matches neither case, AxisY.Title is not assigned and
                     // keeps whatever the previous draw left.
-                    if (strWeightUnit == "kpa")
+                    if (strBPUnit == "kpa")
                     {
                         this.chMeter.ChartAreas[0].AxisY.Title = "Unit(kPa)";
                     }
-                    if (strWeightUnit == "mmhg")
+                    if (strBPUnit == "mmhg")
                     {
                         this.chMeter.ChartAreas[0].AxisY.Title = "Unit(mmHg)";
                     }
